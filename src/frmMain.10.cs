@@ -8,9 +8,7 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 
 using AI300Interface;
-using AI300Interface.Component;
-using AI300Interface.Register;
-using AI300Interface.CMD;
+using static AI300Interface.Register;
 
 namespace AI300Utilities
 {

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Threading;
-using AI300Interface.Register;
+using static AI300Interface.Register;
 
 namespace AI300Utilities
 {
@@ -781,9 +781,9 @@ namespace AI300Utilities
             for (int i = 1; i < maxStation; i++)
             {
                 SendWisPTC("X", CBFProcEnd, i,200);
-                // Waits in 10 ms steps until the callback moves ProcResp out of Proceeding. The
+                // Waits in 10 ms steps until the callback moves ProcResp out of Processing. The
                 // next address is not sent until then.
-                while (ProcResp == PFlag.Proceeding) 
+                while (ProcResp == PFlag.Processing) 
                 {
                     Thread.Sleep(10);
                 }

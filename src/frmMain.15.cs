@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Diagnostics;
-using AI300Interface.DataObject;
 using System.Drawing.Printing;
 using AI300Utilities;
 

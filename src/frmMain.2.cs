@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Linq;
+using AI300Interface;
 
 namespace AI300Utilities
 {
@@ -515,19 +516,19 @@ namespace AI300Utilities
                     txtMonSysSN.Text = ai300.reg.xSystem_Information.Serial_Number;
 
                     txtMonSysPort1BR.Text = ai300.reg.xSystem_Status.Port_Status_1.Baudrate.ToString();
-                    txtMonSysPort1DB.Text = ai300.GetEnumItem(ai300.enumItem.item_COM_DB, ai300.reg.xSystem_Status.Port_Status_1.Data_Bits);
-                    txtMonSysPort1PB.Text = ai300.GetEnumItem(ai300.enumItem.item_COM_PR, ai300.reg.xSystem_Status.Port_Status_1.Parity_Bit);
-                    txtMonSysPort1SB.Text = ai300.GetEnumItem(ai300.enumItem.item_COM_SB, ai300.reg.xSystem_Status.Port_Status_1.Stop_Bit);
-                    txtMonSysPort1MD.Text = ai300.GetEnumItem(ai300.enumItem.item_COM_MD, ai300.reg.xSystem_Status.Port_Status_1.Mode);
-                    txtMonSysPort1PTC.Text = ai300.GetEnumItem(ai300.enumItem.item_COM_PTC, ai300.reg.xSystem_Status.Port_Status_1.Protocol);
+                    txtMonSysPort1DB.Text = ai300.GetEnumItem(AI300.enumItem.item_COM_DB, ai300.reg.xSystem_Status.Port_Status_1.Data_Bits);
+                    txtMonSysPort1PB.Text = ai300.GetEnumItem(AI300.enumItem.item_COM_PR, ai300.reg.xSystem_Status.Port_Status_1.Parity_Bit);
+                    txtMonSysPort1SB.Text = ai300.GetEnumItem(AI300.enumItem.item_COM_SB, ai300.reg.xSystem_Status.Port_Status_1.Stop_Bit);
+                    txtMonSysPort1MD.Text = ai300.GetEnumItem(AI300.enumItem.item_COM_MD, ai300.reg.xSystem_Status.Port_Status_1.Mode);
+                    txtMonSysPort1PTC.Text = ai300.GetEnumItem(AI300.enumItem.item_COM_PTC, ai300.reg.xSystem_Status.Port_Status_1.Protocol);
                     txtMonSysPort1SlvID.Text = ai300.reg.xSystem_Status.Port_Status_1.Slave_No_.ToString();
 
                     txtMonSysPort2BR.Text = ai300.reg.xSystem_Status.Port_Status_2.Baudrate.ToString();
-                    txtMonSysPort2DB.Text = ai300.GetEnumItem(ai300.enumItem.item_COM_DB, ai300.reg.xSystem_Status.Port_Status_2.Data_Bits);
-                    txtMonSysPort2PB.Text = ai300.GetEnumItem(ai300.enumItem.item_COM_PR, ai300.reg.xSystem_Status.Port_Status_2.Parity_Bit);
-                    txtMonSysPort2SB.Text = ai300.GetEnumItem(ai300.enumItem.item_COM_SB, ai300.reg.xSystem_Status.Port_Status_2.Stop_Bit);
-                    txtMonSysPort2MD.Text = ai300.GetEnumItem(ai300.enumItem.item_COM_MD, ai300.reg.xSystem_Status.Port_Status_2.Mode);
-                    txtMonSysPort2PTC.Text = ai300.GetEnumItem(ai300.enumItem.item_COM_PTC, ai300.reg.xSystem_Status.Port_Status_2.Protocol);
+                    txtMonSysPort2DB.Text = ai300.GetEnumItem(AI300.enumItem.item_COM_DB, ai300.reg.xSystem_Status.Port_Status_2.Data_Bits);
+                    txtMonSysPort2PB.Text = ai300.GetEnumItem(AI300.enumItem.item_COM_PR, ai300.reg.xSystem_Status.Port_Status_2.Parity_Bit);
+                    txtMonSysPort2SB.Text = ai300.GetEnumItem(AI300.enumItem.item_COM_SB, ai300.reg.xSystem_Status.Port_Status_2.Stop_Bit);
+                    txtMonSysPort2MD.Text = ai300.GetEnumItem(AI300.enumItem.item_COM_MD, ai300.reg.xSystem_Status.Port_Status_2.Mode);
+                    txtMonSysPort2PTC.Text = ai300.GetEnumItem(AI300.enumItem.item_COM_PTC, ai300.reg.xSystem_Status.Port_Status_2.Protocol);
                     txtMonSysPort2SlvID.Text = ai300.reg.xSystem_Status.Port_Status_2.Slave_No_.ToString();
 
                 }

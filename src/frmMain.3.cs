@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using AI300Interface;
 using System.Linq;
-using AI300Interface.Register.VType;
+using static AI300Interface.Register.VType;
 
 namespace AI300Utilities
 {

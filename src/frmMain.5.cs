@@ -12,8 +12,7 @@ using System.IO.Ports;
 using System.Xml.Serialization;
 
 using AI300Interface;
-using AI300Interface.UIObjects;
-using AI300Interface.Register;
+using static AI300Interface.Register;
 
 namespace AI300Utilities
 {

@@ -11,7 +11,8 @@ using System.IO;
 using System.Xml.Serialization;
 
 using AI300Interface;
-using AI300Interface.Register.VType;
+using static AI300Interface.Register;
+using static AI300Interface.Register.VType;
 
 namespace AI300Utilities
 {

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO.Ports;
-using Panthera.com.moto;
-using AI300Options;
 using AI300Interface;
-using AI300Control.WisDevice;
-using AI300Interface.Register.VType;
+using static AI300Interface.Register.VType;
 
 namespace AI300Utilities
 {

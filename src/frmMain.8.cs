@@ -2,6 +2,7 @@ using System;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using AI300Interface;
+using static AI300Interface.Register;
 
 namespace AI300Utilities
 {

@@ -459,7 +459,7 @@ namespace AI300Utilities
            ProcResp = PFlag.Processing;
            // The read blocks with Thread.Sleep polling, so this must run on the worker thread, not
            // the UI thread, or the form stops responding while it waits.
-           ReadRegister(Register.EnumSect.IO_ | Register.EnumSect.Type__ | Register.EnumSect.Value, 1, new Invoke_w1Par(CBFProcEnd));
+           ReadRegister(Register.EnumSect.SDA_LIVE_DATA, 1, new Invoke_w1Par(CBFProcEnd));
            // Each read sets ProcResp to Processing first so the wait loop below blocks until the
            // callback replaces it. If the callback never arrives, this loop never ends.
            while (ProcResp == PFlag.Processing)
@@ -484,7 +484,7 @@ namespace AI300Utilities
                return;
            }
            ProcResp = PFlag.Processing;
-           ReadRegister(Register.EnumSect.IO_ | Register.EnumSect.Type__ | Register.EnumSect.Value, 1, new Invoke_w1Par(CBFProcEnd));
+           ReadRegister(Register.EnumSect.SDA_LIVE_DATA, 1, new Invoke_w1Par(CBFProcEnd));
            while (ProcResp == PFlag.Processing)
            {
                System.Threading.Thread.Sleep(200);
@@ -565,7 +565,7 @@ namespace AI300Utilities
                    switch (step[1])
                    {
                        case "1":
-                           ReadRegister(Register.EnumSect.Count | Register.EnumSect.Addr | Register.EnumSect.Type__, 2, new Invoke_w1Par(CBFProcEnd));
+                           ReadRegister(Register.EnumSect.SDA_CAL_DATA, 2, new Invoke_w1Par(CBFProcEnd));
                            break;
                        case "2":
                            SendWisPTC("CLWSN00", new Invoke_w1Par(CBFProcEnd), -1);
@@ -678,7 +678,7 @@ namespace AI300Utilities
                        case "SV":
                            ProdUIToReg();
                            CalUIToReg();
-                           WriteRegister(Register.EnumSect.Count | Register.EnumSect.Addr | Register.EnumSect.Type__, 2, new Invoke_w1Par(CBFProcEnd));
+                           WriteRegister(Register.EnumSect.SDA_CAL_DATA, 2, new Invoke_w1Par(CBFProcEnd));
                            break;
                        default:
                            break;
@@ -813,7 +813,7 @@ namespace AI300Utilities
                    {
                        ProdUIToReg();
                        CalUIToReg();
-                       WriteRegister(Register.EnumSect.Count | Register.EnumSect.Addr | Register.EnumSect.Type__, 2, new Invoke_w1Par(CBFProcEnd));
+                       WriteRegister(Register.EnumSect.SDA_CAL_DATA, 2, new Invoke_w1Par(CBFProcEnd));
                    }
                    break;
                default:

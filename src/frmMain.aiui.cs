@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ai300;
+using AI300Interface;
 
 namespace AI300Utilities
 {

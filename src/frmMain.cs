@@ -53,6 +53,66 @@ namespace AI300Utilities
 
         private List<String> phaseList = new List<string>();
 
+        private const int maxStation = 247;
+
+        private const int MODE_MON = 1;
+        private const int MODE_SET = 2;
+        private const int MODE_CAL = 3;
+        private int currentMode = MODE_MON;
+
+        private frmDebug LogComm = null;
+        private frmProgress fProg = null;
+
+        private Invoke_w1Par cbfGeneralTimer = null;
+        private Invoke_w1Par dirportCBF = null;
+        private Invoke_w1Par cbfProcessStep = null;
+        private Invoke_w1Par cbfRTDStep = null;
+
+        // Set by the reply callbacks on the UI thread and polled by the workers.
+        private volatile RFlag respFlag = RFlag.Ok;
+        private volatile PFlag ProcResp = PFlag.Success;
+        private volatile bool rcvEnd = false;
+        private String respStr = "";
+        private int progress = 0;
+
+        private int ProcessStep = 0;
+        private int RTDStep = 0;
+        private int adcLastCH = 0;
+
+        private List<ObjWisCmd> wlist = new List<ObjWisCmd>();
+
+        private DateTime ACProcSt;
+        private DateTime ACProcSp;
+
+        private enum ActionFlag
+        {
+            Lut_Table_Disable = 0,
+            Lut_Table_Enable = 0x55,
+        }
+
+        private enum ProcState
+        {
+            PR_UNSUCC = -1,
+            PR_SUCC = 1,
+        }
+
+        private enum Thr_Wis_PTC
+        {
+            WisPTC_Timeout = 3000,
+        }
+
+        // Device counter codes: the combined modes start at ADD_CNT (5), which take over the
+        // paired aux counter.
+        private enum CntMainType
+        {
+            CT_DIFF_P_5678 = 5,
+        }
+
+        private enum CntAuxType
+        {
+            CT_Aux_Off = 0,
+        }
+
         #endregion
 
         public frmMain()
