@@ -62,7 +62,31 @@ namespace AI300Utilities.Tests
 
         public static T Get<T>(object owner, string field)
         {
-            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, field);
+        }
+
+        /// <summary>Types a full path into an open file dialog (Mono's) and presses Open / Save.</summary>
+        public static void ChooseFile(FileDialog d, string path)
+        {
+            Assert.True(Wait(() => Get<Form>(d, "form") != null && Get<Form>(d, "form").Visible), "file dialog did not open");
+            Run(() => Get<ComboBox>(d, "fileNameComboBox").Text = path);
+            Click(Get<Button>(d, "openSaveButton"));
+            Assert.True(Wait(() => !Get<Form>(d, "form").Visible), "file dialog did not close");
+        }
+
+        /// <summary>Closes the message box that is open and returns its text.</summary>
+        public static string CloseMessageBox()
+        {
+            Form box = null;
+            Assert.True(Wait(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null), "no message box");
+            string text = Call(() => Get<string>(box, "msgbox_text"));
+            Run(() => box.Close());
+            return text;
         }
 
         /// <summary>Clicks a button, menu item or label the way the user does.</summary>
@@ -82,7 +106,9 @@ namespace AI300Utilities.Tests
     sealed class Module : IDisposable
     {
         public static readonly string Root = FindRoot();
-        public static readonly string Registry = Path.Combine(Path.GetTempPath(), "ai300-test-registry");
+        // Per checkout, so test runs of two checkouts don't share a pty or a registry.
+        static readonly string Tag = ((uint)Root.GetHashCode()).ToString("X8");
+        public static readonly string Registry = Path.Combine(Path.GetTempPath(), "ai300-test-registry-" + Tag);
         public readonly string Dir, Port, Log;
         readonly Process proc;
 
@@ -103,7 +129,7 @@ namespace AI300Utilities.Tests
         {
             Dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ai300-dev-" + Guid.NewGuid().ToString("N"))).FullName;
             // One fixed pty path, so what Mono's registry keeps in memory stays true.
-            Port = Path.Combine(Path.GetTempPath(), "ai300-test-port");
+            Port = Path.Combine(Path.GetTempPath(), "ai300-test-port-" + Tag);
             Log = Path.Combine(Dir, "frames.log");
             File.WriteAllText(Log, "");
             ProcessStartInfo psi = new ProcessStartInfo(Path.Combine(Root, "stubs", "start-device.sh"), stations)
