@@ -739,8 +739,10 @@ namespace AI300Utilities
             }
             else
             {
-                // The number is shown with at least two digits, so "7" becomes "07".
+                // The number is shown with at least two digits, so "7" becomes "07"; the edit is
+                // cancelled so that the typed label does not replace this text afterwards.
                 e.Node.Text = num.ToString("D2");
+                e.CancelEdit = true;
                 if (e.Label.Length < 2)
                 {
                     e.Node.Text = num.ToString("D2");
