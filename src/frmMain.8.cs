@@ -496,7 +496,7 @@ namespace AI300Utilities
                     break;
             }
 
-            if ((adc < calObj.adcMin) || (adc > calObj.adcMax))
+            if ((_v < calObj.adcMin) || (_v > calObj.adcMax))
             // Readings not within spec, cannot calibrate!
             {
                 ProcResp = PFlag.OutofRange;
@@ -634,9 +634,9 @@ namespace AI300Utilities
                     break;
             }
 
-            // Unlike the other read callbacks, these bounds are checked against the converted
-            // millivolt value and not the raw count. That is why Cal3ReadVcmp parses them as
-            // float, for example 0.4 to 0.6.
+            // As in cbfCal3ReadVccs, these bounds are checked against the converted millivolt
+            // value and not the raw count. Cal3ReadVcmp parses them as float, for example 0.4 to
+            // 0.6.
             if ((_v < calObj.adcMin) || (_v > calObj.adcMax))
             // Readings not within spec, cannot calibrate!
             {
