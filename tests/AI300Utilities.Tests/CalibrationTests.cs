@@ -88,11 +88,14 @@ namespace AI300Utilities.Tests
                 Assert.True(m.Received("#00CLWPWM1FF"));
                 Ui.Run(() => app.Get<CheckBox>("chkCalAIScanner").Checked = true);
                 Assert.Equal("Success", Step(app, "btnCalAIScannerW"));
-                Ui.Run(() => { app.Get<CheckBox>("chkCalPwrAll").Checked = false; app.Get<CheckBox>("chkCalAIScanner").Checked = false; });
-                // Opening the board port refreshes the status from the module.
-                app.Click("btnCalOpenPort");
-                Assert.True(Ui.Wait(() => app.Get<CheckBox>("chkCalPwrAll").Checked && app.Get<CheckBox>("chkCalAIScanner").Checked), app.Status);
-                Assert.True(m.Received("#00CBST") && m.Frames.Contains("#00$R02"));
+                foreach (string refresh in new[] { "btnCalRfhStatus", "btnCalOpenPort" })
+                {
+                    // Refresh, and opening the board port, show the module's status.
+                    Ui.Run(() => { app.Get<CheckBox>("chkCalPwrAll").Checked = false; app.Get<CheckBox>("chkCalAIScanner").Checked = false; });
+                    app.Click(refresh);
+                    Assert.True(Ui.Wait(() => app.Get<CheckBox>("chkCalPwrAll").Checked && app.Get<CheckBox>("chkCalAIScanner").Checked), refresh);
+                }
+                Assert.True(m.Received("#00CBST") && app.Text("txtMonSysPort1BR") == "115200");
                 app.Click("btnCalClosePort");
                 Assert.True(m.Received("#00CBSP"));
 
