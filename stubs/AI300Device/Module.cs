@@ -244,6 +244,11 @@ namespace AI300Device
             if (a.Length < 18 || !Hex(a.Substring(0, 8), out uint off) || !Hex(a.Substring(8, 8), out uint len)) return "ERR";
             if (off + (ulong)len > 64 << 20 || a.Length < 16 + 2 * (int)len + 2) return "ERR";
             string data = a.Substring(16, 2 * (int)len);
+            if (opt.GarbleUpl > 0 && len > 0)
+            {   // --garble-upl: this chunk's first data digit arrives changed, so the check below refuses it
+                opt.GarbleUpl--;
+                data = (data[0] == '0' ? "1" : "0") + data.Substring(1);
+            }
             if (!Hex(a.Substring(16 + 2 * (int)len), out uint sum) || !Hex(data, out _, true)) return "ERR";
             if (sum != (uint)CyveNex.checkSum(a.Substring(0, 16) + data)) return "ERR";
             if (off == 0) uploadSize = 0;             // a new image starts at offset 0
@@ -251,6 +256,7 @@ namespace AI300Device
             if (upload.Length < end) Array.Resize(ref upload, Math.Max(end, upload.Length * 2));
             if (off == 0) Array.Clear(upload, 0, upload.Length);
             Array.Copy(ZaldedorProtocol.ascii_hexs(data), 0, upload, (int)off, (int)len);
+            if (opt.StuckBit) for (int i = (int)off; i < end; i++) upload[i] &= 0x7F;
             uploadSize = Math.Max(uploadSize, end);
             return "OK," + off.ToString("X8");
         }

@@ -1,6 +1,6 @@
 // Stand-in for the AI300 module, which the machines here lack: reads request frames on standard
 // input and writes reply frames on standard output (frames as in stubs/PROTOCOL.md).
-// Usage: AI300Device.exe [--log FILE] [--dir DIR] [--bootloader] [station ...]
+// Usage: AI300Device.exe [--log FILE] [--dir DIR] [--bootloader] [--garble-upl N] [--stuck-bit] [station ...]
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -14,6 +14,8 @@ namespace AI300Device
     {
         public string Log, Dir;
         public bool Bootloader;
+        public int GarbleUpl;        // the line garbles the first N firmware chunks (UPL) it carries
+        public bool StuckBit;        // the flash keeps bit 7 of every byte written to it at 0
     }
 
     static class Program
@@ -29,11 +31,13 @@ namespace AI300Device
                 if (a == "--log" && i + 1 < args.Length) opt.Log = args[++i];
                 else if (a == "--dir" && i + 1 < args.Length) opt.Dir = args[++i];
                 else if (a == "--bootloader") opt.Bootloader = true;
+                else if (a == "--garble-upl" && i + 1 < args.Length && int.TryParse(args[i + 1], out opt.GarbleUpl)) i++;
+                else if (a == "--stuck-bit") opt.StuckBit = true;
                 else if (int.TryParse(a, NumberStyles.None, CultureInfo.InvariantCulture, out int st) && st <= 246) stations.Add(st);
                 else
                 {
                     Console.Error.WriteLine("AI300Device: unknown argument '" + a + "'");
-                    Console.Error.WriteLine("usage: AI300Device.exe [--log FILE] [--dir DIR] [--bootloader] [station 1..246 ...]");
+                    Console.Error.WriteLine("usage: AI300Device.exe [--log FILE] [--dir DIR] [--bootloader] [--garble-upl N] [--stuck-bit] [station 1..246 ...]");
                     return 2;
                 }
             }
