@@ -28,15 +28,15 @@ namespace AI300Utilities
         {
             try
             {
-                // An empty stored path falls back to the startup folder. Otherwise the stored
-                // value, a full file name saved below, is used as the starting folder.
+                // An empty stored path falls back to the startup folder. Otherwise the folder of
+                // the stored value, a full file name saved below, is the starting folder.
                 if (frmMRun.iniFlXml.Setting.pathfirmware == "")
                 {
                     openFileDialog1.InitialDirectory = Application.StartupPath;
                 }
                 else
                 {
-                    openFileDialog1.InitialDirectory = frmMRun.iniFlXml.Setting.pathfirmware;
+                    openFileDialog1.InitialDirectory = Path.GetDirectoryName(frmMRun.iniFlXml.Setting.pathfirmware);
                 }
                 openFileDialog1.Filter = "Firmware (*.bin)|*.bin";
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)//文件选择成功

@@ -54,10 +54,14 @@ namespace AI300Utilities.Tests
                 Assert.Equal(new[] { "00000000", "00000100", "00000200" }, m.Frames.Where(x => x.StartsWith("#00UPL")).Select(x => x.Substring(6, 8)));
                 Assert.Equal(100, Ui.Call(() => Ui.Get<ProgressBar>(f, "pgBar").Value));
                 Assert.Equal("Disconnect", app.Text("tsbConn"));
-                // The choice is remembered: the dialog opened again starts with it.
+                // The choice is remembered: the dialog opened again starts with it, and Browse
+                // starts in its folder, where the bare name finds it.
                 Ui.Run(() => f.Close());
                 app.Click("updateFirmwareToolStripMenuItem");
-                Assert.True(Ui.Wait(() => Application.OpenForms.OfType<frmUpdate>().Any(x => x != f && x.Visible && Ui.Get<TextBox>(x, "txtSelFile").Text == file)));
+                Assert.True(Ui.Wait(() => (f = Application.OpenForms.OfType<frmUpdate>().FirstOrDefault(x => x.Visible)) != null));
+                Assert.Equal(file, Ui.Call(() => Ui.Get<TextBox>(f, "txtSelFile").Text));
+                Ui.Click(Ui.Get<Button>(f, "btnBrowse"));
+                Ui.ChooseFile(Ui.Get<OpenFileDialog>(f, "openFileDialog1"), "fw700.bin");
             }
         }
 
