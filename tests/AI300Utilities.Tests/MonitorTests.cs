@@ -83,6 +83,9 @@ namespace AI300Utilities.Tests
                 // DI follows DO only in the module, so the LEDs turn on through the next reads.
                 app.Click("btnMonIODoOn");
                 Assert.True(Ui.Wait(() => Leds(app, "lblMonIODI").All(t => t == "1")));
+                app.Click("btnMonIODoOff");
+                Assert.True(m.Received("#00WDOH00"));
+                Assert.True(Ui.Wait(() => Leds(app, "lblMonIODI").All(t => t == "0")));
                 Assert.True(Ui.Wait(() => m.Frames.Count(x => x == "#00$R01") >= 5));
                 app.Click("btnMonRead");
                 Assert.True(app.WaitText("btnMonRead", "Refresh"));
