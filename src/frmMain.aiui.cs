@@ -435,10 +435,11 @@ namespace AI300Utilities
                         // Tag '1' is channel index 0. Each case below works on its tag value minus
                         // one, both in the register block and in uiAICfg.mode.
                         case '1':
-                            // Changing the input type clears the span and zero calibration of this
-                            // channel on every call, even when the same index is chosen again.
-                            ai300.reg.xAI_Setting.AI_Config_1.Cal_Span = 0;
-                            ai300.reg.xAI_Setting.AI_Config_1.Cal_Zero = 0;
+                            // Changing the input type clears the span and zero calibration that
+                            // Write sends for this channel. A Read sets the type first and then
+                            // copies the module's values over these, so a Read keeps them.
+                            uiAICfg.calSpan[0] = 0;
+                            uiAICfg.calZero[0] = 0;
                             this.btnSetAISC1.Enabled = rcVis;
                             // With no input, scaling is reset to "none" with a null Scale. This
                             // hides the range fields but keeps their last values for a later
@@ -475,16 +476,16 @@ namespace AI300Utilities
                                 // Both count as non-"C" for GetCompType and SetCompType.
                                 uiAICfg.mode[0] = "";
                             }
-                            // For this channel, the decimal point goes into the module register,
-                            // and only when its scale type is 0 (no scaling). A scaled channel
-                            // keeps its own decimal point. The other channels below only update
-                            // the shown decimal value.
-                            if (ai300.reg.xAI_Setting.AI_Config_1.Scale_Type == 0)
-                                ai300.reg.xAI_Setting.AI_Config_1.Decimal_Point = (uint)GetAI_DCP(sel_index);
+                            // For this channel, the type's decimal point goes into the scaling
+                            // data that Write sends, and only when its scale type is 0 (no
+                            // scaling). A scaled channel keeps its own decimal point. The other
+                            // channels below only update the shown decimal value.
+                            if (uiAICfg.sc[0].type == 0)
+                                uiAICfg.sc[0].decp = (uint)GetAI_DCP(sel_index);
                             break;
                         case '2':
-                            ai300.reg.xAI_Setting.AI_Config_2.Cal_Span = 0;
-                            ai300.reg.xAI_Setting.AI_Config_2.Cal_Zero = 0;
+                            uiAICfg.calSpan[1] = 0;
+                            uiAICfg.calZero[1] = 0;
                             this.btnSetAISC2.Enabled = rcVis;
                             if (!rcVis)
                                 AISelScaleSetUI(1, 0, null);
@@ -519,8 +520,8 @@ namespace AI300Utilities
                             this.lblSetAIDCPVal2.Text = GetAI_DCP(sel_index).ToString();
                             break;
                         case '3':
-                            ai300.reg.xAI_Setting.AI_Config_3.Cal_Span = 0;
-                            ai300.reg.xAI_Setting.AI_Config_3.Cal_Zero = 0;
+                            uiAICfg.calSpan[2] = 0;
+                            uiAICfg.calZero[2] = 0;
                             this.btnSetAISC3.Enabled = rcVis;
                             if (!rcVis)
                                 AISelScaleSetUI(2, 0, null);
@@ -553,8 +554,8 @@ namespace AI300Utilities
                             this.lblSetAIDCPVal3.Text = GetAI_DCP(sel_index).ToString();
                             break;
                         case '4':
-                            ai300.reg.xAI_Setting.AI_Config_4.Cal_Span = 0;
-                            ai300.reg.xAI_Setting.AI_Config_4.Cal_Zero = 0;
+                            uiAICfg.calSpan[3] = 0;
+                            uiAICfg.calZero[3] = 0;
                             this.btnSetAISC4.Enabled = rcVis;
                             if (!rcVis)
                                 AISelScaleSetUI(3, 0, null);
@@ -587,8 +588,8 @@ namespace AI300Utilities
                             this.lblSetAIDCPVal4.Text = GetAI_DCP(sel_index).ToString();
                             break;
                         case '5':
-                            ai300.reg.xAI_Setting.AI_Config_5.Cal_Span = 0;
-                            ai300.reg.xAI_Setting.AI_Config_5.Cal_Zero = 0;
+                            uiAICfg.calSpan[4] = 0;
+                            uiAICfg.calZero[4] = 0;
                             this.btnSetAISC5.Enabled = rcVis;
                             if (!rcVis)
                                 AISelScaleSetUI(4, 0, null);
@@ -621,8 +622,8 @@ namespace AI300Utilities
                             this.lblSetAIDCPVal5.Text = GetAI_DCP(sel_index).ToString();
                             break;
                         case '6':
-                            ai300.reg.xAI_Setting.AI_Config_6.Cal_Span = 0;
-                            ai300.reg.xAI_Setting.AI_Config_6.Cal_Zero = 0;
+                            uiAICfg.calSpan[5] = 0;
+                            uiAICfg.calZero[5] = 0;
                             this.btnSetAISC6.Enabled = rcVis;
                             if (!rcVis)
                                 AISelScaleSetUI(5, 0, null);
@@ -655,8 +656,8 @@ namespace AI300Utilities
                             this.lblSetAIDCPVal6.Text = GetAI_DCP(sel_index).ToString();
                             break;
                         case '7':
-                            ai300.reg.xAI_Setting.AI_Config_7.Cal_Span = 0;
-                            ai300.reg.xAI_Setting.AI_Config_7.Cal_Zero = 0;
+                            uiAICfg.calSpan[6] = 0;
+                            uiAICfg.calZero[6] = 0;
                             this.btnSetAISC7.Enabled = rcVis;
                             if (!rcVis)
                                 AISelScaleSetUI(6, 0, null);
@@ -689,8 +690,8 @@ namespace AI300Utilities
                             this.lblSetAIDCPVal7.Text = GetAI_DCP(sel_index).ToString();
                             break;
                         case '8':
-                            ai300.reg.xAI_Setting.AI_Config_8.Cal_Span = 0;
-                            ai300.reg.xAI_Setting.AI_Config_8.Cal_Zero = 0;
+                            uiAICfg.calSpan[7] = 0;
+                            uiAICfg.calZero[7] = 0;
                             this.btnSetAISC8.Enabled = rcVis;
                             if (!rcVis)
                                 AISelScaleSetUI(7, 0, null);
@@ -723,8 +724,8 @@ namespace AI300Utilities
                             this.lblSetAIDCPVal8.Text = GetAI_DCP(sel_index).ToString();
                             break;
                         case '9':
-                            ai300.reg.xAI_Setting.AI_Config_9.Cal_Span = 0;
-                            ai300.reg.xAI_Setting.AI_Config_9.Cal_Zero = 0;
+                            uiAICfg.calSpan[8] = 0;
+                            uiAICfg.calZero[8] = 0;
                             this.btnSetAISC9.Enabled = rcVis;
                             if (!rcVis)
                                 AISelScaleSetUI(8, 0, null);

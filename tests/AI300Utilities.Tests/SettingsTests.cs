@@ -1,0 +1,151 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using AI300Interface;
+using Xunit;
+
+namespace AI300Utilities.Tests
+{
+    /// <summary>J5 configuration file, J6 settings read / edit / write.</summary>
+    public class SettingsTests
+    {
+        [Fact]
+        public void SaveThenOpenGivesBackTheSettingsAndAFileOfAnotherSizeIsRefused()
+        {
+            using (Module m = new Module())
+            using (App app = new App())
+            {
+                ReadSettings(app);
+                // 7 data bits offer only Even and Odd parity.
+                Pick(app, "lstSetSysPort1DB", 1);
+                Assert.Equal(new[] { "Even", "Odd" }, Ui.Call(() => app.Get<ListBox>("lstSetSysPort1PB").Items.Cast<string>().ToArray()));
+                Pick(app, "lstSetSysPort1PB", 1);
+                app.SetText("cmbSetSysPort1BR", "19200");
+                app.SetText("txtSetAIName1", "Flow");
+                Pick(app, "cmbSetAIType1", 26);
+                Pick(app, "cmbSetCNTMode1", 6);
+                string path = Path.Combine(app.Dir, "plant.cfg");
+                app.Click("tsmiSaveCfg");
+                Ui.ChooseFile(app.Get<SaveFileDialog>("saveFileDialog1"), path);
+                Assert.True(Ui.Wait(() => app.Form.Text.EndsWith("[ plant.cfg ]")), app.Status);
+                Assert.Equal(8192, File.ReadAllText(path).Length);
+
+                app.Click("tsmiNewCfg");
+                Assert.True(Ui.Wait(() => app.Form.Text.EndsWith("[ NewAI300Config ]")));
+                Assert.Equal(new string('0', 8192), Ui.Call(() => Ui.Get<AI300>(app.Form, "ai300").reg.GetValue(21, 27)));
+                Pick(app, "lstSetSysPort1DB", 0);
+                app.SetText("txtSetAIName1", "Other");
+
+                string cut = Path.Combine(app.Dir, "cut.cfg");
+                File.WriteAllText(cut, File.ReadAllText(path).Substring(2));
+                app.Click("tsmiOpenCfg");
+                Ui.ChooseFile(app.Get<OpenFileDialog>("openFileDialog1"), cut);
+                Assert.Equal("Invalid Config File Size", Ui.CloseMessageBox());
+                Assert.Equal("Other", app.Text("txtSetAIName1"));
+
+                app.Click("tsmiOpenCfg");
+                Ui.ChooseFile(app.Get<OpenFileDialog>("openFileDialog1"), path);
+                Assert.True(Ui.Wait(() => app.Form.Text.EndsWith("[ plant.cfg ]")), app.Status);
+                Assert.Equal("Flow", app.Text("txtSetAIName1"));
+                Assert.Equal("4 - 20 mA", app.Text("cmbSetAIType1"));
+                Assert.Equal("19200", app.Text("cmbSetSysPort1BR"));
+                Assert.Equal(new[] { "7 Bits", "Odd" }, new[] { "lstSetSysPort1DB", "lstSetSysPort1PB" }.Select(l => Ui.Call(() => app.Get<ListBox>(l).SelectedItem)));
+                Assert.Equal("CounterA + CounterB", app.Text("cmbSetCNTMode1"));
+            }
+        }
+
+        [Fact]
+        public void ReadEditWriteAndReadAgainShowsTheEditsTheModuleHolds()
+        {
+            using (Module m = new Module())
+            using (App app = new App())
+            {
+                ReadSettings(app);
+                Assert.Equal("AI2", app.Text("txtSetAIName2"));
+                Assert.Equal("+/- 125 mV", app.Text("cmbSetAIType2"));
+
+                Tab(app, "tabSetAI");
+                // AI2: thermocouple K, internal cold junction, min/max scaling.
+                Pick(app, "cmbSetAIType2", 3);
+                Assert.Equal("Cold Junction", app.Text("lblSetAIComp2"));
+                Dialog<frmAICJCComp>(app, "btnSetAIComp2", f => Ui.Get<ComboBox>(f, "cmbType").SelectedIndex = 2);
+                Dialog<frmAIScale>(app, "btnSetAISC2", f =>
+                {
+                    Ui.Get<ComboBox>(f, "cmbScaType").SelectedIndex = 1;
+                    Ui.Get<TextBox>(f, "txtIMax").Text = "100";
+                    Ui.Get<TextBox>(f, "txtOMin").Text = "-50";
+                    Ui.Get<ComboBox>(f, "cmbDecp").SelectedIndex = 2;
+                });
+                // AI3: RTD PT100 on 3 wires.
+                Pick(app, "cmbSetAIType3", 9);
+                Assert.Equal("Wires Resistance", app.Text("lblSetAIComp3"));
+                Dialog<frmAIRComp>(app, "btnSetAIComp3", f => Ui.Get<ComboBox>(f, "cmbType").SelectedIndex = 1);
+                // CT1: rate, scale 2.5, update 1 s, timeout 2 s.
+                Tab(app, "tabSetCNT");
+                Dialog<frmCTSet>(app, "btnSetCNTCfg1", f =>
+                {
+                    Ui.Get<ComboBox>(f, "cmbMode").SelectedIndex = 3;
+                    Ui.Get<TextBox>(f, "txtScale").Text = "2.5";
+                    Ui.Get<TextBox>(f, "txtRateUpdate").Text = "10";
+                    Ui.Get<TextBox>(f, "txtRateTimeout").Text = "20";
+                });
+
+                Progress(app, "btnSetWrite", "Write Completed.");
+                string[] frames = m.Frames;
+                int last = 0;
+                foreach (string sec in new[] { "15", "16", "17", "18", "19", "1A", "1B" })
+                    Assert.True((last = Array.FindIndex(frames, f => f.StartsWith("#00$W" + sec))) >= 0, "no write of sector " + sec);
+                Assert.True(Array.IndexOf(frames, "#00RSTSYS") > last, "no reboot after the write");
+                Assert.Equal("Disconnect", app.Text("tsbConn"));
+
+                Progress(app, "btnSetRead", "Read Completed.");
+                Assert.Equal("TC Type K", app.Text("cmbSetAIType2"));
+                Assert.Equal("Internal", app.Text("lblSetAICompCJC2"));
+                Assert.Equal(new[] { "100", "0", "1", "-50", "2" }, new[] { "lblSetAIScaImax2", "lblSetAIScaImin2", "lblSetAIScaOmax2", "lblSetAIScaOmin2", "lblSetAIDCPVal2" }.Select(app.Text));
+                Assert.Equal("RTD PT100", app.Text("cmbSetAIType3"));
+                Assert.Equal("3 Wires", app.Text("lblSetAICompR3"));
+                Assert.Equal("Rate ( RPM, Hz, L/min, ... )", app.Text("cmbSetCNTMode1"));
+                Assert.Equal("Scale=2.5, Rate Timeout=2, Rate Update=1, ", app.Text("lblSetCNTDesc1"));
+                // A type change resets that channel's calibration; the channels left alone keep the module's.
+                Register reg = Ui.Get<AI300>(app.Form, "ai300").reg;
+                Assert.Equal(0f, reg.xAI_Setting.AI_Config_2.Cal_Span);
+                Assert.Equal(1f, reg.xAI_Setting.AI_Config_1.Cal_Span);
+                Assert.Equal(3u, reg.xAI_Setting.AI_Config_1.Decimal_Point);
+            }
+        }
+
+        /// <summary>Connects and reads the module's settings into the Settings tabs.</summary>
+        static void ReadSettings(App app)
+        {
+            app.Connect();
+            app.Click("btnSelModeSet");
+            Progress(app, "btnSetRead", "Read Completed.");
+        }
+
+        /// <summary>Clicks Read or Write and closes the progress dialog once it says done.</summary>
+        static void Progress(App app, string button, string done)
+        {
+            app.Click(button);
+            frmProgress p = Ui.Dialog<frmProgress>();
+            Label status = Ui.Get<Label>(p, "lblStatus");
+            Assert.True(Ui.Wait(() => status.Text == done, 30000), Ui.Call(() => status.Text) + " / " + app.Status);
+            Ui.Click(Ui.Get<Button>(p, "btnOK"));
+            Assert.True(Ui.Wait(() => !p.Visible));
+        }
+
+        /// <summary>Opens a settings dialog with its button, fills it in and presses OK.</summary>
+        static void Dialog<T>(App app, string button, Action<T> fill) where T : Form
+        {
+            app.Click(button);
+            T f = Ui.Dialog<T>();
+            Ui.Run(() => fill(f));
+            Ui.Click(Ui.Get<Button>(f, "btnOK"));
+            Assert.True(Ui.Wait(() => !f.Visible), typeof(T).Name + " stayed open");
+        }
+
+        static void Pick(App app, string list, int index) { Ui.Run(() => app.Get<ListControl>(list).SelectedIndex = index); }
+
+        static void Tab(App app, string page) { Ui.Run(() => app.Get<TabControl>("tabCtrlSet").SelectedTab = app.Get<TabPage>(page)); }
+    }
+}
