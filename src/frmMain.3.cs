@@ -239,6 +239,10 @@ namespace AI300Utilities
             {
                 case "2":
                     _cfg = ai300.reg.xCounter_Setting.CNT_Config_2;
+                    // Writing SelectedIndex can fire cmbSetCNTAuxMode_SelectedIndexChanged, which
+                    // calls this method again with mType 0 and shows this counter's controls. It
+                    // is written first, so what this call sets below is what stays.
+                    cmbSetCNTMode2.SelectedIndex = aType;
                     TextBox _hChName2 = txtSetCNTName2;
                     TextBox _hChUnit2 = txtSetCNTUnit2;
                     Button _hBtn2 = btnSetCNTCfg2;
@@ -247,13 +251,10 @@ namespace AI300Utilities
                     if (modeText != "") { lblSetCNTSelMode2.Text = modeText; }
                     if (_setDecp == true) { lblSetCNTDCP2.Text = ai300.reg.xCounter_Setting.CNT_Config_2.Decimal_Point.ToString(); }
                     _hBtn2.Visible = _setBtn;
-                    // Writing SelectedIndex can fire cmbSetCNTAuxMode_SelectedIndexChanged, which
-                    // calls this method again with mType 0. The combo is hidden in that case, so
-                    // the handler runs again on a hidden control.
-                    cmbSetCNTMode2.SelectedIndex = aType;
                     break;
                 case "4":
                     _cfg = ai300.reg.xCounter_Setting.CNT_Config_4;
+                    cmbSetCNTMode4.SelectedIndex = aType;
                     TextBox _hChName4 = txtSetCNTName4;
                     TextBox _hChUnit4 = txtSetCNTUnit4;
                     Button _hBtn4 = btnSetCNTCfg4;
@@ -262,10 +263,10 @@ namespace AI300Utilities
                     if (modeText != "") { lblSetCNTSelMode4.Text = modeText; }
                     if (_setDecp == true) { lblSetCNTDCP4.Text = ai300.reg.xCounter_Setting.CNT_Config_4.Decimal_Point.ToString(); }
                     _hBtn4.Visible = _setBtn;
-                    cmbSetCNTMode4.SelectedIndex = aType;
                     break;
                 case "6":
                     _cfg = ai300.reg.xCounter_Setting.CNT_Config_6;
+                    cmbSetCNTMode6.SelectedIndex = aType;
                     TextBox _hChName6 = txtSetCNTName6;
                     TextBox _hChUnit6 = txtSetCNTUnit6;
                     Button _hBtn6 = btnSetCNTCfg6;
@@ -274,10 +275,10 @@ namespace AI300Utilities
                     if (modeText != "") { lblSetCNTSelMode6.Text = modeText; }
                     if (_setDecp == true) { lblSetCNTDCP6.Text = ai300.reg.xCounter_Setting.CNT_Config_6.Decimal_Point.ToString(); }
                     _hBtn6.Visible = _setBtn;
-                    cmbSetCNTMode6.SelectedIndex = aType;
                     break;
                 case "8":
                     _cfg = ai300.reg.xCounter_Setting.CNT_Config_8;
+                    cmbSetCNTMode8.SelectedIndex = aType;
                     TextBox _hChName8 = txtSetCNTName8;
                     TextBox _hChUnit8 = txtSetCNTUnit8;
                     Button _hBtn8 = btnSetCNTCfg8;
@@ -286,7 +287,6 @@ namespace AI300Utilities
                     if (modeText != "") { lblSetCNTSelMode8.Text = modeText; }
                     if (_setDecp == true) { lblSetCNTDCP8.Text = ai300.reg.xCounter_Setting.CNT_Config_8.Decimal_Point.ToString(); }
                     _hBtn8.Visible = _setBtn;
-                    cmbSetCNTMode8.SelectedIndex = aType;
                     break;
                 default:
                     break;
@@ -434,9 +434,10 @@ namespace AI300Utilities
                 if ((ch == "1") || (ch == "3") || (ch == "5") || (ch == "7"))
                 {
                     // Odd channels are main channels and go through CNTMainSelType so the paired
-                    // even channel is updated as well. Even channels are handled alone with mType
-                    // 0.
-                    CNTMainSelType(f.ctCh, (int)f.ctMode);
+                    // even channel is updated as well, with the mode as the combo corrected it (a
+                    // heading picked in the dialog becomes the mode under it). Even channels are
+                    // handled alone with mType 0.
+                    CNTMainSelType(f.ctCh, _hCbx.SelectedIndex);
                 }
                 else
                 {

@@ -115,6 +115,125 @@ namespace AI300Utilities.Tests
             }
         }
 
+        [Fact]
+        public void LookupTableValidationAndItsChecksumStateWhenOpened()
+        {
+            using (Module m = new Module())
+            using (App app = new App())
+            {
+                ReadSettings(app);
+                Tab(app, "tabLUT");
+                Assert.Equal("-", app.Text("lblLUTSts1"));
+                app.Click("chkLUTEn1");
+                Assert.True(Ui.Wait(() => app.Get<Button>("btnLUTAdd1").Enabled));
+                for (int i = 0; i < 3; i++) app.Click("btnLUTAdd1");
+                Assert.True(app.WaitText("lblLUTSize1", "3"));
+                DataGridView g = app.Get<DataGridView>("dtgvLUT1");
+                Ui.Run(() => { for (int i = 0; i < 3; i++) { g.Rows[i].Cells[1].Value = (10 * i).ToString(); g.Rows[i].Cells[2].Value = (50 * i).ToString(); } });
+                Validate(app, "1", "Valid", "Validation Completed");
+                Ui.Run(() => g.Rows[2].Cells[1].Value = "10");
+                Validate(app, "1", "Invalid", "Error : Xn value cannot be less than before value Xn-1 ");
+                Ui.Run(() => { g.Rows[2].Cells[1].Value = "20"; g.Rows[1].Cells[2].Value = "x"; });
+                Validate(app, "1", "Invalid", "Error : Invlaid Value. Please enter only number. ");
+                Ui.Run(() => { g.Rows[1].Cells[2].Value = "50"; g.ClearSelection(); g.Rows[2].Selected = true; });
+                app.Click("btnLUTDel1");
+                Assert.True(app.WaitText("lblLUTSize1", "2"));
+                Validate(app, "1", "Valid", "Validation Completed");
+                app.Click("chkLUTEn2");
+                Assert.True(Ui.Wait(() => app.Get<Button>("btnLUTVLD2").Enabled));
+                Validate(app, "2", "Invalid", "Validation Completed");
+
+                // Saved with its checksum the table opens valid; with the checksum spoiled, invalid.
+                string path = Path.Combine(app.Dir, "lut.cfg"), bad = Path.Combine(app.Dir, "bad.cfg");
+                app.Click("tsmiSaveCfg");
+                Ui.ChooseFile(app.Get<SaveFileDialog>("saveFileDialog1"), path);
+                Assert.True(Ui.Wait(() => File.Exists(path)));
+                Register r = new Register();
+                r.SetValue(21, 27, File.ReadAllText(path));
+                r.xLOOKUP_TABLE.Lookup_Table_1.Check_Sum++;
+                File.WriteAllText(bad, r.GetValue(21, 27));
+                foreach (string f in new[] { bad, path })
+                {
+                    app.Click("tsmiOpenCfg");
+                    Ui.ChooseFile(app.Get<OpenFileDialog>("openFileDialog1"), f);
+                    Assert.True(Ui.Wait(() => app.Form.Text.EndsWith("[ " + Path.GetFileName(f) + " ]")), app.Status);
+                    Assert.Equal(f == bad ? "Invalid" : "Valid", app.Text("lblLUTSts1"));
+                    Assert.Equal(2, Ui.Call(() => g.Rows.Count));
+                    Assert.Equal("-", app.Text("lblLUTSts2"));
+                }
+            }
+        }
+
+        [Fact]
+        public void CounterModesSkipTheHeadingsAndACombinedModeTakesOverThePairedCounter()
+        {
+            using (Module m = new Module())
+            using (App app = new App())
+            {
+                ReadSettings(app);
+                Tab(app, "tabSetCNT");
+                // A heading is no mode: the mode under it is taken, in the list and in the dialog.
+                Pick(app, "cmbSetCNTMode1", 1);
+                Assert.Equal("Counter", app.Text("cmbSetCNTMode1"));
+                Assert.Equal("Count Up, Scale=1, Limit=0, ", app.Text("lblSetCNTDesc1"));
+                Dialog<frmCTSet>(app, "btnSetCNTCfg3", f => Ui.Get<ComboBox>(f, "cmbMode").SelectedIndex = 5);
+                Assert.Equal("CounterA + CounterB", app.Text("cmbSetCNTMode3"));
+                Assert.Equal("Count Up, Scale=1, Limit=0, ", app.Text("lblSetCNTDesc3"));
+                Assert.True(Ui.Call(() => app.Get<Label>("lblSetCNTSelMode4").Visible && !app.Get<TextBox>("txtSetCNTName4").Visible), "CT4 not taken");
+                // A combined mode takes the paired counter, even one that was in use.
+                Pick(app, "cmbSetCNTMode2", 1);
+                Assert.True(Ui.Call(() => app.Get<Label>("lblSetCNTDesc2").Visible), "CT2 no description");
+                Pick(app, "cmbSetCNTMode1", 7);
+                Assert.Equal("= Counter B", app.Text("lblSetCNTSelMode2"));
+                Assert.True(Ui.Call(() => app.Get<Label>("lblSetCNTSelMode2").Visible), "CT2 not taken");
+                Assert.False(Ui.Call(() => app.Get<TextBox>("txtSetCNTName2").Visible || app.Get<ComboBox>("cmbSetCNTMode2").Visible));
+                Assert.Equal(0, Ui.Call(() => app.Get<ComboBox>("cmbSetCNTMode2").SelectedIndex));
+            }
+        }
+
+        [Fact]
+        public void AiTypeChoosesTheCompensationAndGivesAnUnscaledChannelItsDecimalPoint()
+        {
+            using (Module m = new Module())
+            using (App app = new App())
+            {
+                ReadSettings(app);
+                Tab(app, "tabSetAI");
+                Pick(app, "cmbSetAIType4", 12);
+                Assert.Equal("Wires Resistance", app.Text("lblSetAIComp4"));
+                Dialog<frmAIRComp>(app, "btnSetAIComp4", f => Ui.Get<TextBox>(f, "txtRwire").Text = "1.5");
+                Assert.Equal("2 Wires", app.Text("lblSetAICompR4"));
+                Pick(app, "cmbSetAIType4", 20);
+                Assert.Equal("-", app.Text("lblSetAIComp4"));
+                Assert.False(Ui.Call(() => app.Get<Button>("btnSetAIComp4").Enabled));
+                Pick(app, "cmbSetAIType4", 0);
+                Assert.False(Ui.Call(() => app.Get<Button>("btnSetAISC4").Enabled));
+                Assert.Equal("-- No Scaling --", app.Text("lblAIScaleType4"));
+
+                // AI1 unscaled takes the decimal point of its type (R 1K: 4); scaled, it keeps the scaling's.
+                Register reg = Ui.Get<AI300>(app.Form, "ai300").reg;
+                Pick(app, "cmbSetAIType1", 13);
+                app.Click("tsmiSaveCfg");
+                Ui.ChooseFile(app.Get<SaveFileDialog>("saveFileDialog1"), Path.Combine(app.Dir, "ai.cfg"));
+                Assert.True(Ui.Wait(() => app.Form.Text.EndsWith("[ ai.cfg ]")), app.Status);
+                Assert.Equal(4u, Ui.Call(() => reg.xAI_Setting.AI_Config_1.Decimal_Point));
+                Dialog<frmAIScale>(app, "btnSetAISC1", f => { Ui.Get<ComboBox>(f, "cmbScaType").SelectedIndex = 2; Ui.Get<ComboBox>(f, "cmbDecp").SelectedIndex = 0; });
+                Pick(app, "cmbSetAIType1", 3);
+                app.Click("tsmiSaveCfg");
+                Assert.True(Ui.Wait(() => reg.xAI_Setting.AI_Config_1.AI_Type == 3), app.Status);
+                Assert.Equal(0u, Ui.Call(() => reg.xAI_Setting.AI_Config_1.Decimal_Point));
+                Assert.Equal(2u, Ui.Call(() => reg.xAI_Setting.AI_Config_1.Scale_Type));
+            }
+        }
+
+        /// <summary>Presses a lookup table's Validate button; checks its state and the status bar.</summary>
+        static void Validate(App app, string table, string state, string status)
+        {
+            app.Click("btnLUTVLD" + table);
+            Assert.True(app.WaitText("lblLUTSts" + table, state), app.Text("lblLUTSts" + table) + " / " + app.Status);
+            Assert.Equal(status, app.Status);
+        }
+
         /// <summary>Connects and reads the module's settings into the Settings tabs.</summary>
         static void ReadSettings(App app)
         {
@@ -130,8 +249,7 @@ namespace AI300Utilities.Tests
             frmProgress p = Ui.Dialog<frmProgress>();
             Label status = Ui.Get<Label>(p, "lblStatus");
             Assert.True(Ui.Wait(() => status.Text == done, 30000), Ui.Call(() => status.Text) + " / " + app.Status);
-            Ui.Click(Ui.Get<Button>(p, "btnOK"));
-            Assert.True(Ui.Wait(() => !p.Visible));
+            Closed(p, "btnOK");
         }
 
         /// <summary>Opens a settings dialog with its button, fills it in and presses OK.</summary>
@@ -139,9 +257,17 @@ namespace AI300Utilities.Tests
         {
             app.Click(button);
             T f = Ui.Dialog<T>();
+            // Mono shows a dialog before its Load has run; what Load fills in must not overwrite ours.
+            Assert.True(Ui.Wait(() => Ui.Get<bool>(f, "is_loaded")));
             Ui.Run(() => fill(f));
-            Ui.Click(Ui.Get<Button>(f, "btnOK"));
-            Assert.True(Ui.Wait(() => !f.Visible), typeof(T).Name + " stayed open");
+            Closed(f, "btnOK");
+        }
+
+        /// <summary>Presses a dialog's button and waits until ShowDialog has returned to its caller.</summary>
+        static void Closed(Form f, string button)
+        {
+            Ui.Click(Ui.Get<Button>(f, button));
+            Assert.True(Ui.Wait(() => !Ui.Get<bool>(f, "is_modal")), f.GetType().Name + " stayed open");
         }
 
         static void Pick(App app, string list, int index) { Ui.Run(() => app.Get<ListControl>(list).SelectedIndex = index); }
