@@ -116,6 +116,22 @@ namespace AI300Utilities.Tests
         }
 
         [Fact]
+        public void ReadAndWriteToAStationThatDoesNotAnswerSayAnErrorOccurred()
+        {
+            using (Module m = new Module())
+            using (App app = new App())
+            {
+                ReadSettings(app);
+                Ui.Run(() => { TreeView t = app.Get<TreeView>("trvStation"); t.SelectedNode = t.Nodes[0].Nodes[0]; });
+                Progress(app, "btnSetRead", "An Error Occured.");
+                Progress(app, "btnSetWrite", "An Error Occured.");
+                Assert.Contains(m.Frames, f => f.StartsWith("#01$W15"));
+                Assert.DoesNotContain("#01RSTSYS", m.Frames);
+                Assert.True(Ui.Call(() => app.Get<Button>("btnSetRead").Enabled && app.Get<Button>("btnSetWrite").Enabled));
+            }
+        }
+
+        [Fact]
         public void LookupTableValidationAndItsChecksumStateWhenOpened()
         {
             using (Module m = new Module())
