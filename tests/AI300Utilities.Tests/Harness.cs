@@ -177,6 +177,9 @@ namespace AI300Utilities.Tests
         public readonly frmMain Form;
         public readonly string Dir;
 
+        // Points Mono's registry at the tests' own folder before the program opens a key.
+        static App() { System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Module).TypeHandle); }
+
         public App(Action<AppSetting> settings = null)
         {
             Dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ai300-app-" + Guid.NewGuid().ToString("N"))).FullName;
