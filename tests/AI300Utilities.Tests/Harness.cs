@@ -168,6 +168,7 @@ namespace AI300Utilities.Tests
             // socat and the stand-in both carry this run's log path on their command line.
             Process.Start("pkill", "-TERM -f " + Log).WaitForExit();
             proc.WaitForExit(5000);
+            try { Directory.Delete(Dir, true); } catch (IOException) { }
         }
     }
 
@@ -215,6 +216,7 @@ namespace AI300Utilities.Tests
                     if (f != Form) { f.Hide(); f.Close(); }
                 if (!Form.IsDisposed) { Form.Close(); Form.Dispose(); }
             });
+            try { Directory.Delete(Dir, true); } catch (IOException) { }
         }
     }
 }
