@@ -182,7 +182,7 @@ namespace AI300Device
                 if (!Hex(a, out uint m) || m == 0 || m > 0x1FF) return null;
                 int ch = 1;
                 while ((m & 1) == 0) { m >>= 1; ch++; }
-                return board.Input(ch).ToString(Inv);
+                return board.InputIn(ch, TypeUnit(Cfg(ch).AI_Type)).ToString(Inv);
             }
             if (Arg(cmd, "CLADS", out a)) return Adc(a);
             // -- calibration board and calibrator --
@@ -198,6 +198,18 @@ namespace AI300Device
             if (Arg(cmd, "CBBZ", out a)) { if (!Hex(a, out _)) return null; board.Buzzer = a; return "OK"; }
             if (Arg(cmd, "CBCOM=", out a)) return Calibrator(a);
             return null;
+        }
+
+        /// <summary>The unit a channel of this AI type measures in (type codes as CLSTY sets
+        /// them: 30 R 100, 31-33 R 1K-100K, 40-49 mV, 50-59 V, 60-69 mA), else none.</summary>
+        static string TypeUnit(uint type)
+        {
+            if (type == 30) return "Ohm";
+            if (type >= 31 && type <= 33) return "kOhm";
+            if (type >= 40 && type <= 49) return "mV";
+            if (type >= 50 && type <= 59) return "V";
+            if (type >= 60 && type <= 69) return "mA";
+            return "";
         }
 
         // ---- sectors ----
