@@ -232,13 +232,11 @@ namespace AI300Utilities
                                         string strTimeUsed = TimeUsed.ToString("mm\\:ss");
                                         SetLabelStepNo(strTimeUsed);
                                     }
-
-                                    // barValue is added once for each enabled channel inside each
-                                    // listed phase, not once per phase.
-                                    progressValue += barValue;
-                                    bgwkAutoCal.ReportProgress(progressValue);
                                 }
                             }
+                            // barValue is added once per listed phase, after all its channels.
+                            progressValue += barValue;
+                            bgwkAutoCal.ReportProgress(progressValue);
                         }
                     }
 
@@ -249,17 +247,16 @@ namespace AI300Utilities
 
                 if (chkATCInsp.Checked)
                 {
-                    // The inspection grid's Tag holds its phase count, and it is divided into the
-                    // bar step in the same way as for calibration.
+                    // The inspection grid's Tag holds its highest phase, so the loop below makes
+                    // that + 1 passes and the bar step divides by them.
                     int totalInspPhase = (int)dtgvATCInsp.Tag;
-                    int barValue = 100 / totalInspPhase;
+                    int barValue = 100 / (totalInspPhase + 1);
                     // Inspection progress starts at 100 so that ProgressChanged can tell it apart
                     // from calibration progress.
                     progressValue = 100;
 
-                    // This loop includes totalInspPhase itself, so it makes count + 1 passes. For
-                    // example, with a count of 4, barValue is 25 and the five passes reach 225.
-                    // Values above 200 simply fill the inspection bar. Unlike calibration,
+                    // This loop includes totalInspPhase itself. For example, with phases 0 to 4,
+                    // barValue is 20 and the five passes reach 200. Unlike calibration,
                     // inspection does not filter phases by phaseList.
                     for (phNo = 0; phNo <= totalInspPhase; phNo++)
                     {
