@@ -402,6 +402,9 @@ namespace AI300Utilities
 
        private DialogResult ShowMessage(string msg, string title, MessageBoxButtons mbb, string sound, int rptTime)
        {
+           // The run's worker asks too: the box and the buzzer timer belong to the UI thread.
+           if (this.InvokeRequired)
+               return (DialogResult)this.Invoke(new Func<DialogResult>(() => ShowMessage(msg, title, mbb, sound, rptTime)));
            // SND
            // 0 : CMPL Sound_Feedback, 4 times
            // 1 : WACK Sound_Notify, 2 times
