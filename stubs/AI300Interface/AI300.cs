@@ -144,6 +144,16 @@ namespace AI300Interface
             if (receive != null) receive(new clsReport { State = state, Result = result, Message = msg });
         }
 
+        /// <summary>Transact, with a failure or a timeout reported to the program as such: null then.</summary>
+        string Exchange(string frame, int timeoutMs)
+        {
+            string r;
+            try { r = Transact(frame, timeoutMs); }
+            catch (Exception e) { Report(clsReport.enmState.SND_FAIL, clsReport.enmResult.NAK, e.Message); return null; }
+            if (r == null) Report(clsReport.enmState.SND_PROB_TIMEOUT, clsReport.enmResult.NAK, "Timeout");
+            return r;
+        }
+
         /// <summary>Sends a frame of the program's; the reply or the timeout is reported.</summary>
         public void writePort(byte[] data, int timeoutMs)
         {
@@ -151,16 +161,10 @@ namespace AI300Interface
             Enqueue(() =>
             {
                 comm.debug = new List<string>();
-                string r;
-                try { r = Transact(frame, timeoutMs); }
-                catch (Exception e) { Report(clsReport.enmState.SND_FAIL, clsReport.enmResult.NAK, e.Message); return; }
-                if (r == null)
-                {
-                    comm.iDat = null;
-                    Report(clsReport.enmState.SND_PROB_TIMEOUT, clsReport.enmResult.NAK, "Timeout");
-                    return;
-                }
-                comm.iDat = r.Length > 3 ? Encoding.ASCII.GetBytes(r.Substring(3)) : null;
+                comm.iDat = null;
+                string r = Exchange(frame, timeoutMs);
+                if (r == null) return;
+                if (r.Length > 3) comm.iDat = Encoding.ASCII.GetBytes(r.Substring(3));
                 Report(clsReport.enmState.SND_RESULT, r.StartsWith("!") ? clsReport.enmResult.ACK : clsReport.enmResult.NAK);
             });
         }
@@ -186,14 +190,8 @@ namespace AI300Interface
                 {
                     int sec = sector + i;
                     string frame = "#" + station.ToString("X2") + (write ? "$W" : "$R") + sec.ToString("X2") + (write ? reg.GetValue(sec, sec) : "") + "\r";
-                    string r;
-                    try { r = Transact(frame, 0); }
-                    catch (Exception e) { Report(clsReport.enmState.SND_FAIL, clsReport.enmResult.NAK, e.Message); return; }
-                    if (r == null)
-                    {
-                        Report(clsReport.enmState.SND_PROB_TIMEOUT, clsReport.enmResult.NAK, "Timeout");
-                        return;
-                    }
+                    string r = Exchange(frame, 0);
+                    if (r == null) return;
                     if (!r.StartsWith("!"))
                     {
                         Report(clsReport.enmState.SND_FAIL, clsReport.enmResult.NAK, "Sector " + sec + " refused");
