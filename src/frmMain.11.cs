@@ -849,6 +849,7 @@ namespace AI300Utilities
             tsslStNoTxt.Text = "";
             tsslStNo.Text = "-";
             tspbScanSt.Value = 0;
+            btnStScan.Text = "Scan Station";
             EnStScan(true);
             pnButtonRW.Enabled = true;
         }

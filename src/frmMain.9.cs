@@ -75,7 +75,7 @@ namespace AI300Utilities
                    // The panels are reset to their base sizes before any checkbox is added,
                    // because AddChkPhase only grows them.
                    pnPhaseEn.Controls.Clear();
-                   pnPhase.Size = new Size(160, 40);
+                   pnPhase.Size = new Size(160, pnPhaseEn.Top);
                    pnPhaseEn.Size = new Size(160, 0);
                    dtgvATCCal.Rows.Clear();
                    System.IO.StreamReader sr = new System.IO.StreamReader(System.IO.File.OpenRead(fn));

@@ -37,7 +37,7 @@ namespace AI300Utilities.Tests
                 Assert.Equal("P,P,P,-250,P,-250,0.00", Column(app, "dtgvATCInsp", 2));
                 Assert.Contains("#00CLRMA001", m.Frames);
                 Assert.Contains(m.Frames, f => f.StartsWith("#00CBBZ"));
-                Assert.Equal("Run", app.Text("btnATCRun"));
+                Assert.True(app.WaitText("btnATCRun", "Run"));
             }
         }
 
@@ -63,7 +63,7 @@ namespace AI300Utilities.Tests
                 Assert.Equal("Calibration have aborted.", CloseBox("btnOK"));
                 Assert.Equal("P/S,F/F,P/", string.Join(",", Enumerable.Range(0, 3).Select(r => Cell(app, "dtgvATCCal", r, 3) + "/" + Cell(app, "dtgvATCCal", r, 4))));
                 Assert.DoesNotContain("#00CBSCH2", m.Frames);
-                Assert.Equal("Run", app.Text("btnATCRun"));
+                Assert.True(app.WaitText("btnATCRun", "Run"));
             }
         }
 
@@ -76,6 +76,8 @@ namespace AI300Utilities.Tests
             {
                 Open(app, true, false, 1, 2, 4);
                 app.Click("btnPhase");
+                // The last phase's row (20 pixels) lies inside the panel, and is unticked.
+                Assert.True(Ui.Call(() => app.Get<Panel>("pnPhaseEn").Top + app.Get<Panel>("pnPhaseEn").Controls[1].Top + 20 <= app.Get<Panel>("pnPhase").Height));
                 Ui.Run(() => ((CheckBox)app.Get<Panel>("pnPhaseEn").Controls[1]).Checked = false);
                 app.Click("btnPhaseOk");
                 app.Click("btnATCRun");

@@ -29,12 +29,19 @@ namespace AI300Utilities.Tests
                 Assert.True(app.WaitText("tsslStatus", "Completed", 90000), app.Status);
                 Assert.Equal(new[] { "1", "3", "10" }, Stations(app));
                 Assert.Contains("#F6X", m.Frames);
+                Assert.Equal("Scan Station", app.Text("btnStScan"));
                 Assert.True(Ui.Call(() => app.Get<Button>("btnStAdd").Enabled && app.Get<TreeView>("trvStation").Enabled));
 
                 Ui.Run(() => { TreeView t = app.Get<TreeView>("trvStation"); t.SelectedNode = t.Nodes[0].Nodes[2]; });
                 app.Click("btnMonRead");
                 Assert.True(app.WaitText("txtMonSysSN", "SN0010"), app.Status);
                 Assert.Contains("#0A$R01", m.Frames);
+
+                // A second click scans again; Abort ends it.
+                app.Click("btnStScan");
+                Assert.True(Ui.Wait(() => m.Frames.Count(f => f == "#01X") == 2));
+                app.Click("btnStScan");
+                Assert.True(Ui.Wait(() => app.Get<Panel>("pnButtonRW").Enabled));
             }
         }
 
