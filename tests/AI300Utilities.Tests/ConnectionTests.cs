@@ -13,22 +13,24 @@ namespace AI300Utilities.Tests
         [Fact]
         public void StartShowsInitialSettingsAndCloseWritesThemBack()
         {
-            using (App app = new App(s => { s.debug = "on"; s.win_posx = 40; s.win_posy = 30; }))
+            using (App app = new App(shipped: true))
             {
-                Assert.True(Ui.Call(() => app.Get<Button>("btnSelModeCal").Visible));
-                Assert.True(Ui.Call(() => app.Get<ToolStripItem>("tsbShowLog").Visible));
                 Assert.Equal("USB", app.Text("tslConMode"));
-                Assert.Equal(new System.Drawing.Point(40, 30), Ui.Call(() => app.Form.Location));
+                Assert.Equal("115200", app.Text("tscNavBaudrate"));
+                Assert.False(Ui.Call(() => app.Get<Button>("btnSelModeCal").Visible || app.Get<ToolStripItem>("tsbShowLog").Visible));
                 Ui.Run(() => { app.Form.Location = new System.Drawing.Point(70, 80); app.Form.Close(); });
                 AppSetting saved;
                 using (StreamReader r = new StreamReader(Path.Combine(app.Dir, "initial.xml")))
                     saved = (AppSetting)new XmlSerializer(typeof(AppSetting)).Deserialize(r);
                 Assert.Equal(70, saved.win_posx);
                 Assert.Equal(80, saved.win_posy);
-                Assert.Equal("on", saved.debug);
+                Assert.Equal("steps/ATCStepCal.csv", saved.pathATCStepCal);
             }
-            using (App app = new App(s => s.production = "off"))
-                Assert.False(Ui.Call(() => app.Get<Button>("btnSelModeCal").Visible || app.Get<ToolStripItem>("tsbShowLog").Visible));
+            using (App app = new App(s => { s.debug = "on"; s.win_posx = 40; s.win_posy = 30; }))
+            {
+                Assert.True(Ui.Call(() => app.Get<Button>("btnSelModeCal").Visible && app.Get<ToolStripItem>("tsbShowLog").Visible));
+                Assert.Equal(new System.Drawing.Point(40, 30), Ui.Call(() => app.Form.Location));
+            }
         }
 
         [Fact]

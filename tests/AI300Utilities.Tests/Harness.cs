@@ -181,15 +181,21 @@ namespace AI300Utilities.Tests
         // Points Mono's registry at the tests' own folder before the program opens a key.
         static App() { System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Module).TypeHandle); }
 
-        public App(Action<AppSetting> settings = null)
+        /// <summary>With shipped, from the initial.xml that the build puts beside the program.</summary>
+        public App(Action<AppSetting> settings = null, bool shipped = false)
         {
             Dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ai300-app-" + Guid.NewGuid().ToString("N"))).FullName;
-            AppSetting s = new AppSetting();
-            s.production = "ai300";
-            s.pathcfg = Dir;
-            if (settings != null) settings(s);
-            using (StreamWriter w = new StreamWriter(Path.Combine(Dir, "initial.xml")))
-                new XmlSerializer(typeof(AppSetting)).Serialize(w, s);
+            if (shipped)
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "initial.xml"), Path.Combine(Dir, "initial.xml"));
+            else
+            {
+                AppSetting s = new AppSetting();
+                s.production = "ai300";
+                s.pathcfg = Dir;
+                if (settings != null) settings(s);
+                using (StreamWriter w = new StreamWriter(Path.Combine(Dir, "initial.xml")))
+                    new XmlSerializer(typeof(AppSetting)).Serialize(w, s);
+            }
             Environment.CurrentDirectory = Dir;
             Form = Ui.Call(() => { frmMain f = new frmMain(); f.Show(); return f; });
         }
