@@ -325,8 +325,9 @@ namespace AI300Utilities
                     };
                     bgwk.RunWorkerAsync();
                     // ShowDialog blocks until the progress form is closed, so the ADS table is
-                    // reloaded only after the import has finished.
-                    fProg.ShowDialog();
+                    // reloaded only after the import has finished. The owner is given: Mono takes
+                    // the last active window otherwise, which may be the progress form just disposed.
+                    fProg.ShowDialog(this);
                     LoadADSRegToTable();
                 }
             }
