@@ -57,6 +57,8 @@ namespace AI300Utilities
             string[] regPortKeys = null;
 
             USBSubKey = Registry.LocalMachine.OpenSubKey(subKeyVidPid[portnumber]);
+            if (USBSubKey == null)
+                return "";
             regSubKeys = USBSubKey.GetSubKeyNames();
             string strActPortName;
             int i = 0;
@@ -82,6 +84,8 @@ namespace AI300Utilities
             }
 
             ActSerialSubkey = Registry.LocalMachine.OpenSubKey("HARDWARE\\DEVICEMAP\\SERIALCOMM");
+            if (ActSerialSubkey == null)
+                return "";
             regAvailSerKeys = ActSerialSubkey.GetValueNames();
 
             i = 0;
