@@ -31,7 +31,7 @@ namespace AI300Utilities
         DR = 5,
         MODE = 4,
         CM = 3,
-        VREF = 2,
+        VREF = 1,
         TS = 0,
         DRDY = 7,
         DCNT = 6,
