@@ -17,9 +17,8 @@ namespace AI300Utilities
         /// <summary>
         /// Runs the calibration table and then the inspection table on the worker thread.
         /// Calibration reports progress 0 to 100 and inspection reports from 100 upward, so one
-        /// progress value can drive both bars. Any exception is caught here and only logged, so the
-        /// worker ends without e.Cancel set and the completion handler shows the "completed"
-        /// message.
+        /// progress value can drive both bars. Any exception is caught here, logged and marks the
+        /// run as cancelled, so the completion handler shows the "aborted" message.
         /// </summary>
         private void bgwkAutoCal_DoWork(object sender, DoWorkEventArgs e)
         {            
@@ -118,9 +117,12 @@ namespace AI300Utilities
                                         {
                                             this.trackScrollDtgvATC(rowNo);
 
-                                            dtgvATCCal.ClearSelection();
+                                            this.Invoke((MethodInvoker)delegate
+                                            {
+                                                dtgvATCCal.ClearSelection();
 
-                                            dr.Selected = true;
+                                                dr.Selected = true;
+                                            });
 
                                             bool unknownFlag = false;
                                             DialogResult dlgRes;
@@ -181,20 +183,29 @@ namespace AI300Utilities
                                                 DataGridViewCell dc = dr.Cells[3 + chNo];
                                                 if (ProcResp == PFlag.Success)
                                                 {
-                                                    dc.Style = new DataGridViewCellStyle() { ForeColor = Color.RoyalBlue };
-                                                    dc.Value = "P";
+                                                    this.Invoke((MethodInvoker)delegate
+                                                    {
+                                                        dc.Style = new DataGridViewCellStyle() { ForeColor = Color.RoyalBlue };
+                                                        dc.Value = "P";
+                                                    });
                                                 }
                                                 else
                                                 {
                                                     if (ProcResp == PFlag.Skip)
                                                     {
-                                                        dc.Style = new DataGridViewCellStyle() { ForeColor = Color.Gray };
-                                                        dc.Value = "S";
+                                                        this.Invoke((MethodInvoker)delegate
+                                                        {
+                                                            dc.Style = new DataGridViewCellStyle() { ForeColor = Color.Gray };
+                                                            dc.Value = "S";
+                                                        });
                                                     }
                                                     else
                                                     {
-                                                        dc.Style = new DataGridViewCellStyle() { ForeColor = Color.Red };
-                                                        dc.Value = "F";
+                                                        this.Invoke((MethodInvoker)delegate
+                                                        {
+                                                            dc.Style = new DataGridViewCellStyle() { ForeColor = Color.Red };
+                                                            dc.Value = "F";
+                                                        });
                                                         // Any result other than Success or Skip is a
                                                         // failure. Only OutofRange gets its own dialog
                                                         // caption; every other failure is reported as
@@ -305,9 +316,12 @@ namespace AI300Utilities
                                         string value = "";
                                         this.trackScrollDtgvATCInsp(rowNo);
 
-                                        dtgvATCInsp.ClearSelection();
+                                        this.Invoke((MethodInvoker)delegate
+                                        {
+                                            dtgvATCInsp.ClearSelection();
 
-                                        dr.Selected = true;
+                                            dr.Selected = true;
+                                        });
 
                                         bool unknownFlag = false;
                                         DialogResult dlgRes;
@@ -351,21 +365,24 @@ namespace AI300Utilities
                                             DataGridViewCell dc = dr.Cells[2 + chNo];
                                             if (ProcResp == PFlag.Success)
                                             {
-                                                dc.Style = new DataGridViewCellStyle() { ForeColor = Color.RoyalBlue };
-                                                if (result == null)
-                                                    value = "P";
-                                                else
+                                                this.Invoke((MethodInvoker)delegate
                                                 {
-                                                    // A result equal to InspValObj is shown as its
-                                                    // numeric value. Any other non-null result must be a
-                                                    // string, otherwise the cast throws. A null result
-                                                    // shows only "P" or "F".
-                                                    if (result.Equals(InspValObj))
-                                                        value = ((InspObject)result).value.ToString();
+                                                    dc.Style = new DataGridViewCellStyle() { ForeColor = Color.RoyalBlue };
+                                                    if (result == null)
+                                                        value = "P";
                                                     else
-                                                        value = (string)result;
-                                                }
-                                                dc.Value = value;
+                                                    {
+                                                        // A result equal to InspValObj is shown as its
+                                                        // numeric value. Any other non-null result must be a
+                                                        // string, otherwise the cast throws. A null result
+                                                        // shows only "P" or "F".
+                                                        if (result.Equals(InspValObj))
+                                                            value = ((InspObject)result).value.ToString();
+                                                        else
+                                                            value = (string)result;
+                                                    }
+                                                    dc.Value = value;
+                                                });
                                             }
                                             else
                                             {
@@ -374,42 +391,51 @@ namespace AI300Utilities
                                                 // green only when it comes from InspValObj.
                                                 if (ProcResp == PFlag.InRange)
                                                 {
-                                                    if (result == null)
-                                                        value = "P";
-                                                    else
+                                                    this.Invoke((MethodInvoker)delegate
                                                     {
-                                                        if (result.Equals(InspValObj))
-                                                        {
-                                                            value = ((InspObject)result).value.ToString();
-                                                            dc.Style = new DataGridViewCellStyle() { ForeColor = Color.Green };
-                                                        }
+                                                        if (result == null)
+                                                            value = "P";
                                                         else
-                                                            value = (string)result;
-                                                    }
-                                                    dc.Value = value;
+                                                        {
+                                                            if (result.Equals(InspValObj))
+                                                            {
+                                                                value = ((InspObject)result).value.ToString();
+                                                                dc.Style = new DataGridViewCellStyle() { ForeColor = Color.Green };
+                                                            }
+                                                            else
+                                                                value = (string)result;
+                                                        }
+                                                        dc.Value = value;
+                                                    });
                                                     
                                                 }
                                                 else if (ProcResp == PFlag.Skip)
                                                 {
-                                                    dc.Style = new DataGridViewCellStyle() { ForeColor = Color.Gray };
-                                                    dc.Value = "S";
+                                                    this.Invoke((MethodInvoker)delegate
+                                                    {
+                                                        dc.Style = new DataGridViewCellStyle() { ForeColor = Color.Gray };
+                                                        dc.Value = "S";
+                                                    });
                                                 }
                                                 else
                                                 {
                                                     // A failure shows the measured value in red when one
                                                     // is available.
-                                                    dc.Style = new DataGridViewCellStyle() { ForeColor = Color.Red };
-                                                    if (result == null)
-                                                        value = "F";
-                                                    else
+                                                    this.Invoke((MethodInvoker)delegate
                                                     {
-                                                        if (result.Equals(InspValObj))
-                                                            value = ((InspObject)result).value.ToString();
+                                                        dc.Style = new DataGridViewCellStyle() { ForeColor = Color.Red };
+                                                        if (result == null)
+                                                            value = "F";
                                                         else
-                                                            value = (string)result;
-                                                    }
+                                                        {
+                                                            if (result.Equals(InspValObj))
+                                                                value = ((InspObject)result).value.ToString();
+                                                            else
+                                                                value = (string)result;
+                                                        }
                                                         
-                                                    dc.Value = value;
+                                                        dc.Value = value;
+                                                    });
                                                     // An out-of-range reading is marked red but raises
                                                     // no dialog, so inspection continues without asking.
                                                     // Every other failure prompts the operator to retry,
@@ -457,6 +483,7 @@ namespace AI300Utilities
             {
                 AddStatus(ex.Message);
                 writeLog(ex.Message);
+                e.Cancel = true;
             }
         }
 
