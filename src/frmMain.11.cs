@@ -648,7 +648,7 @@ namespace AI300Utilities
         {
             // The button text doubles as the scan state. Changing the "Scan Station" caption
             // changes which branch runs.
-            if (btnStScan.Text == "Scan Station")
+            if (btnStScan.Text == "Scan Station" && !bgwkScanStation.IsBusy)
             {
                 tsslStNoTxt.Text = "No.";
                 btnStScan.Text = "Abort";

@@ -290,7 +290,7 @@ namespace AI300Utilities
 
         private void btnZSOpen_Click(object sender, EventArgs e)
         {
-            if (btnZSOpen.Text == "Start")
+            if (btnZSOpen.Text == "Start" && !bgwkZSTune.IsBusy)
             {
                 btnZSOpen.Text = "Stop";
                 pnButtonRW.Enabled = false;
@@ -309,8 +309,7 @@ namespace AI300Utilities
                 pnZS.Enabled = false;
                 trvStation.Enabled = true;
                 // CancelAsync only sets CancellationPending, and the worker notices it at its next
-                // check. Pressing Start again before it exits makes RunWorkerAsync throw because
-                // the worker is still busy.
+                // check. Pressing Start again before it exits lands here, not in RunWorkerAsync.
                 bgwkZSTune.CancelAsync();
                 bgwkZSTune.Dispose();
             }
