@@ -43,14 +43,17 @@ namespace AI300Utilities
             return strW;
         }
 
+        private bool prodUIToRegFailed;
+
         /// <summary>
         /// Copies the product fields into the register image and then recomputes the product
-        /// checksum. Any exception, such as a MAC that won't parse, stops at that field and only
-        /// shows in the status bar. Fields assigned before it keep their new values, and the
+        /// checksum. Any exception, such as a MAC that won't parse, stops at that field, shows in
+        /// the status bar and sets prodUIToRegFailed. Fields assigned before it keep their new values, and the
         /// checksum is not recomputed.
         /// </summary>
         private void ProdUIToReg()
         {
+            prodUIToRegFailed = false;
             try
             {
                 ai300.reg.xProduct_Information.Model_Name = (string)FixCTGetObjectProp(txtProdModel, "Text");
@@ -67,6 +70,7 @@ namespace AI300Utilities
             }
             catch (Exception ex)
             {
+                prodUIToRegFailed = true;
                 tsslStatus.Text = ex.Message;
             }
         }
@@ -306,12 +310,12 @@ namespace AI300Utilities
                     };
                     bgwk.RunWorkerCompleted += delegate(Object o, RunWorkerCompletedEventArgs ea)
                     {
-                        if ((string)ea.Result == "OK")
+                        if (ea.Error == null && (string)ea.Result == "OK")
                         {
                             tsslStatus.Text = "File have imported.";
                             fProg.SetStatus("File have imported.", 100, "");
                         }
-                        else if ((string)ea.Result == "SZ")
+                        else if (ea.Error == null && (string)ea.Result == "SZ")
                         {
                             tsslStatus.Text = "Invalid Production File Size.";
                             fProg.SetStatus("Invalid Production File Size.", 100, "");
@@ -352,8 +356,9 @@ namespace AI300Utilities
                 try
                 {
                     // The UI is pushed into the register image first, so the exported file
-                    // reflects the on-screen values. Errors in ProdUIToReg do not stop the export.
+                    // reflects the on-screen values. Errors in ProdUIToReg stop the export.
                     ProdUIToReg();
+                    if (prodUIToRegFailed) return;
                     LoadTableToADSReg();
                     hexdata = ai300.reg.GetValue((int)EnumSect.sec_ProductInformation, (int)EnumSect.sec_ColorCalibration);
                     // The output must match the 4096-character size that import requires, or the

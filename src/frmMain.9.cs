@@ -680,6 +680,7 @@ namespace AI300Utilities
                            break;
                        case "SV":
                            ProdUIToReg();
+                           if (prodUIToRegFailed) { ProcResp = PFlag.Unsuccess; break; }
                            CalUIToReg();
                            WriteRegister(Register.EnumSect.SDA_CAL_DATA, 2, new Invoke_w1Par(CBFProcEnd));
                            break;
@@ -815,6 +816,7 @@ namespace AI300Utilities
                    if (step[1] == "1")
                    {
                        ProdUIToReg();
+                       if (prodUIToRegFailed) { ProcResp = PFlag.Unsuccess; break; }
                        CalUIToReg();
                        WriteRegister(Register.EnumSect.SDA_CAL_DATA, 2, new Invoke_w1Par(CBFProcEnd));
                    }
