@@ -748,7 +748,7 @@ namespace AI300Utilities
             // label270
             // 
             this.label270.AutoSize = true;
-            this.label270.Location = new System.Drawing.Point(12, maxStation);
+            this.label270.Location = new System.Drawing.Point(12, 247);
             this.label270.Name = "label270";
             this.label270.Size = new System.Drawing.Size(29, 14);
             this.label270.TabIndex = 356;
