@@ -165,9 +165,9 @@ namespace AI300Utilities
                        if (str != null)
                        {
                            string[] par = str.Split(',');
-                           // par[1] is read without a length check, so a line with no comma throws
-                           // IndexOutOfRange and stops the load.
-                           if ((par[1] != "") && (par[1] != null))
+                           // A line with no comma, such as an empty line, is skipped before par[1]
+                           // is read.
+                           if ((par.Length > 1) && (par[1] != "") && (par[1] != null))
                            {
                                if (par[1].IndexOf('~') != 0)
                                {
@@ -221,6 +221,10 @@ namespace AI300Utilities
            // the worker actually stops.
            if (btnATCRun.Text == "Run")
            {
+               if (bgwkAutoCal.IsBusy)
+               {
+                   return;
+               }
                GetPhaseList();
                prgbATCCal.Value = 0;
                bgwkAutoCal.RunWorkerAsync();
@@ -830,14 +834,14 @@ namespace AI300Utilities
        {
            if (respFlag == RFlag.Ok)
            {
-               ProcResp = PFlag.Success;
                try
                {
-                   // A reply that does not parse as a float still counts as Success but keeps the
-                   // previous value. The error step then compares against that stale reading.
+                   // A reply that does not parse as a float counts as Unsuccess and keeps the
+                   // previous value.
                    InspValObj.value = float.Parse((string)par);
+                   ProcResp = PFlag.Success;
                }
-               catch { }
+               catch { ProcResp = PFlag.Unsuccess; }
            }
            else
            {
