@@ -300,6 +300,8 @@ namespace AI300Utilities
                     {
                         ai300.reg.SetValue(21, 27, dataS);
                         fileConfig = System.IO.Path.GetFileName(openFileDialog1.FileName);
+                        // The opened file's directory becomes the default for later open and save.
+                        iniFlXml.Setting.pathcfg = System.IO.Path.GetDirectoryName(openFileDialog1.FileName);
                         ShowTitleFile(fileConfig);
                         SetRegToUI("READY");
                         tsslStatus.Text = "The file [" + fileConfig + "] have been opened.";
@@ -693,6 +695,8 @@ namespace AI300Utilities
                 if (stNo < 0)
                 {
                     tsslStatus.Text = "Invalid Station Number. Please select the device on treeview.";
+                    respFlag = RFlag.Errror;
+                    if (cbf != null) cbf("ERROR");
                     return;
                 }
             }
