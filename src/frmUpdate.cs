@@ -265,7 +265,7 @@ namespace AI300Utilities
             ai300.FWs = szStatus;  //BtLd>0.7.4 , 0.7.4
             // A reply containing BTLD means boot loader mode. That mode skips the 0.8.0 check and
             // uses UFW and RUN instead of UFS and RSTSYS.
-            if (szStatus.IndexOf("BTLD") > 0) //found boot loader
+            if (szStatus.IndexOf("BTLD") != -1) //found boot loader
             {
                 isBtLD = true;
                 AddStatus("Ok : Version = " + ai300.fw + "", false);
@@ -470,6 +470,10 @@ namespace AI300Utilities
             if (e.Cancelled == true)
             {
                 AddStatus("User Aborted.", true);
+            }
+            else if (e.Error != null)
+            {
+                AddStatus("Failed : " + e.Error.Message, true);
             }
 
         }
