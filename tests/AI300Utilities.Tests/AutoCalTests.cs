@@ -23,7 +23,8 @@ namespace AI300Utilities.Tests
         public void RunGoesThroughBothStepFilesAndEndsCompleted()
         {
             string cal = StepFile("1,I.2,Scanner off,0,O", "2,I.4,Open the board port,0,O", "3,S.CH,Channel,0,A", "4,S.F,DCV,0,A,DCV");
-            string insp = StepFile("1,S.1,Channel,0,A", "2,S.A,Type +/- 250 mV,0,A,41", "3,S.R,Range 1V,0,A,1V",
+            // The inspection file's empty line is skipped.
+            string insp = StepFile("1,S.1,Channel,0,A", "", "2,S.A,Type +/- 250 mV,0,A,41", "3,S.R,Range 1V,0,A,1V",
                 "4,S.D,Calibrator -0.25 V,0,A,-0.25,-250", "5,S.O,Output on,0,A,1", "6,R.0,Read,0,A", "7,C.0,Error,0,A,2,0.25,-0.25");
             using (Module m = new Module())
             using (App app = new App(s => { s.pathATCStepCal = cal; s.pathATCStepInsp = insp; }))

@@ -62,6 +62,12 @@ namespace AI300Utilities.Tests
                 Ui.ChooseFile(app.Get<SaveFileDialog>("saveFileDialog1"), prd);
                 Assert.True(app.WaitText("tsslStatus", "File have been exported"), app.Status);
                 Assert.Equal(4096, File.ReadAllText(prd).Length);
+                // A MAC with a digit missing does not parse and stops the export.
+                app.SetText("txtProdMAC2", "1C:A0:EF:1F:00:0");
+                app.Click("btnCalExport");
+                Ui.ChooseFile(app.Get<SaveFileDialog>("saveFileDialog1"), Path.Combine(app.Dir, "badmac.prd"));
+                Assert.True(Ui.Wait(() => app.Status != "File have been exported"));
+                Assert.False(File.Exists(Path.Combine(app.Dir, "badmac.prd")), app.Status);
 
                 app.SetText("txtProdSN", "");
                 app.SetText("txtProdMAC1", "");

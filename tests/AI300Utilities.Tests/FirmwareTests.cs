@@ -62,6 +62,10 @@ namespace AI300Utilities.Tests
                 Assert.Equal(file, Ui.Call(() => Ui.Get<TextBox>(f, "txtSelFile").Text));
                 Ui.Click(Ui.Get<Button>(f, "btnBrowse"));
                 Ui.ChooseFile(Ui.Get<OpenFileDialog>(f, "openFileDialog1"), "fw700.bin");
+                // A file that is gone by the time Flash is pressed is reported.
+                Ui.Run(() => Ui.Get<TextBox>(f, "txtSelFile").Text = Path.Combine(app.Dir, "gone.bin"));
+                Ui.Click(Ui.Get<Button>(f, "btnFlash"));
+                Assert.Contains("2. Uploading File... > Failed : ", Finished(f));
             }
         }
 
@@ -127,6 +131,11 @@ namespace AI300Utilities.Tests
             using (App app = new App(s => { s.connMode = "Serial"; s.port = m.Port; }))
             {
                 app.Connect();
+                // The root node has no station in serial mode: the update fails instead of waiting for good.
+                Ui.Run(() => { TreeView t = app.Get<TreeView>("trvStation"); t.SelectedNode = t.Nodes[0]; });
+                frmUpdate f = Flash(app, Image(app, 600));
+                Assert.Contains("1. Check existing firmware version. > Failed : ", Finished(f, 10000));
+                Ui.Run(() => f.Close());
                 Ui.Run(() => { TreeView t = app.Get<TreeView>("trvStation"); t.SelectedNode = t.Nodes[0].Nodes[0]; t.SelectedNode.Text = "05"; });
                 Assert.EndsWith("Completed.\r\n", Finished(Flash(app, Image(app, 600))));
                 Assert.Equal(new[] { "0000000000000200", "0000020000000200" }, m.Frames.Where(x => x.StartsWith("#05UPL")).Select(x => x.Substring(6, 16)));

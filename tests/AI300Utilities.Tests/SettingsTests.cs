@@ -52,6 +52,19 @@ namespace AI300Utilities.Tests
                 Assert.Equal("19200", app.Text("cmbSetSysPort1BR"));
                 Assert.Equal(new[] { "7 Bits", "Odd" }, new[] { "lstSetSysPort1DB", "lstSetSysPort1PB" }.Select(l => Ui.Call(() => app.Get<ListBox>(l).SelectedItem)));
                 Assert.Equal("CounterA + CounterB", app.Text("cmbSetCNTMode1"));
+
+                // Save writes back to the file opened, in its own folder.
+                string moved = Path.Combine(Directory.CreateDirectory(Path.Combine(app.Dir, "other")).FullName, "plant.cfg");
+                File.Copy(path, moved);
+                string saved = File.ReadAllText(path);
+                app.Click("tsmiOpenCfg");
+                Ui.ChooseFile(app.Get<OpenFileDialog>("openFileDialog1"), moved);
+                Assert.True(app.WaitText("tsslStatus", "The file [plant.cfg] have been opened."), app.Status);
+                app.SetText("txtSetAIName1", "Tank");
+                app.Click("tsmiSaveCfg");
+                Assert.True(app.WaitText("tsslStatus", "File have been saved"), app.Status);
+                Assert.Equal(saved, File.ReadAllText(path));
+                Assert.NotEqual(saved, File.ReadAllText(moved));
             }
         }
 
