@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AI300Utilities.Tests
 {
-    /// <summary>J13 automatic calibration and inspection (ATC tab), J14 manual inspection.</summary>
+    /// <summary>Automatic calibration and inspection (ATC tab), manual inspection.</summary>
     public class AutoCalTests
     {
         static AutoCalTests()

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AI300Utilities.Tests
 {
-    /// <summary>J10 calibration mode, J11 ADC and PC panels, J12 step calibration.</summary>
+    /// <summary>Calibration mode, ADC and PC panels, step calibration.</summary>
     public class CalibrationTests
     {
         /// <summary>Connects, switches to Calibration mode and shows the given tab of pnCal.</summary>

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AI300Utilities.Tests
 {
-    /// <summary>J1 start and close, J2 connect, J3 reboot, J15 log window, About and Exit.</summary>
+    /// <summary>Start and close, connect, reboot, log window, About and Exit.</summary>
     public class ConnectionTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AI300Utilities.Tests
 {
-    /// <summary>J9 firmware update through Help > Update Firmware.</summary>
+    /// <summary>Firmware update through Help > Update Firmware.</summary>
     public class FirmwareTests
     {
         /// <summary>Writes a firmware file of size bytes into the app's folder.</summary>

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace AI300Utilities.Tests
 {
-    /// <summary>J7 monitor mode and J8 the zero/span tuning panel.</summary>
+    /// <summary>Monitor mode and the zero/span tuning panel.</summary>
     public class MonitorTests
     {
         static string[] Leds(App app, string name)

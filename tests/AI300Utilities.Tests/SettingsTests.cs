@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AI300Utilities.Tests
 {
-    /// <summary>J5 configuration file, J6 settings read / edit / write.</summary>
+    /// <summary>Configuration file, settings read / edit / write.</summary>
     public class SettingsTests
     {
         [Fact]

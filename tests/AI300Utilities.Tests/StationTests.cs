@@ -4,7 +4,7 @@ using Xunit;
 
 namespace AI300Utilities.Tests
 {
-    /// <summary>J4: the station tree and the station scan on the serial bus.</summary>
+    /// <summary>The station tree and the station scan on the serial bus.</summary>
     public class StationTests
     {
         static App SerialApp(Module m)
