@@ -101,7 +101,7 @@ namespace AI300Utilities
             this.label233.ForeColor = System.Drawing.Color.DarkGoldenrod;
             this.label233.Location = new System.Drawing.Point(8, 31);
             this.label233.Name = "label233";
-            this.label233.Size = new System.Drawing.Size(maxStation, 14);
+            this.label233.Size = new System.Drawing.Size(247, 14);
             this.label233.TabIndex = 295;
             this.label233.Text = "1. Inspection Thernocouple Input Type";
             // 

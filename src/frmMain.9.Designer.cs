@@ -865,7 +865,7 @@ namespace AI300Utilities
             this.groupBox3.Controls.Add(this.txtMonTA3);
             this.groupBox3.Controls.Add(this.txtMonTA2);
             this.groupBox3.Controls.Add(this.txtMonTA1);
-            this.groupBox3.Location = new System.Drawing.Point(14, maxStation);
+            this.groupBox3.Location = new System.Drawing.Point(14, 247);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(357, 160);
             this.groupBox3.TabIndex = 1;
@@ -1279,7 +1279,7 @@ namespace AI300Utilities
             this.dtgvADSReg.Name = "dtgvADSReg";
             this.dtgvADSReg.RowHeadersWidth = 60;
             this.dtgvADSReg.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
-            this.dtgvADSReg.Size = new System.Drawing.Size(806, maxStation);
+            this.dtgvADSReg.Size = new System.Drawing.Size(806, 247);
             this.dtgvADSReg.TabIndex = 50;
             // 
             // Column4
