@@ -33,8 +33,7 @@ namespace AI300Utilities
 
         public Form GetFormRun()
         {
-            frmMain frm = this;
-            return (Form)frm;
+            return this;
         }
 
         private int buzzRepeatTime = 60;
@@ -211,7 +210,7 @@ namespace AI300Utilities
             }
 
             //next process
-            SetSelModeUI(1);
+            SetSelModeUI(MODE_MON);
             SetUIPortOpen(false);
             NewFileCfg();
 
@@ -256,13 +255,11 @@ namespace AI300Utilities
 
         private void SaveFileCfg()
         {
-            String dataS = "";
-            
             try
             {
                 // The UI is copied into the registers first so the file holds what is on screen.
                 SetUIToReg();
-                dataS = ai300.reg.GetValue(21, 27);
+                String dataS = ai300.reg.GetValue(21, 27);
                 // The file goes to the configured directory under fileConfig; a failing write is
                 // shown in the status bar only.
                 System.IO.File.WriteAllText(iniFlXml.Setting.pathcfg + "\\" + fileConfig, dataS);
@@ -294,8 +291,7 @@ namespace AI300Utilities
                     // cfgSize; any other length is rejected before the register sectors 21 to 27
                     // are touched, so a short or padded file never partially overwrites the loaded
                     // configuration.
-                    String dataS = "";
-                    dataS = System.IO.File.ReadAllText(openFileDialog1.FileName);
+                    String dataS = System.IO.File.ReadAllText(openFileDialog1.FileName);
                     if (dataS.Length == (iniFlXml.Setting.cfgSize))
                     {
                         ai300.reg.SetValue(21, 27, dataS);
@@ -384,61 +380,61 @@ namespace AI300Utilities
 
         private object FixCTGetObjectProp(object sObj, object propName)
         {
-            if (((Control)this).InvokeRequired)
+            if (this.InvokeRequired)
             {
                 Invoke_w2ParRtn cb = new Invoke_w2ParRtn(FixCTGetObjectProp);
                 // The property value is cast to String, so this is only usable for string
                 // properties.
-                return (String)((Control)this).Invoke(cb, new object[] { sObj, propName });
+                return (String)this.Invoke(cb, new object[] { sObj, propName });
             }
             return (String)sObj.GetType().GetProperty((String)propName).GetValue(sObj, null);
         }
 
         private void FixCTSetObjectProp(object sObj, object propName, object Val)
         {
-            if (((Control)this).InvokeRequired)
+            if (this.InvokeRequired)
             {
                 Invoke_w3Par cb = new Invoke_w3Par(FixCTSetObjectProp);
-                ((Control)this).Invoke(cb, new object[] { sObj, propName, Val });
+                this.Invoke(cb, new object[] { sObj, propName, Val });
                 return;
             }
             sObj.GetType().GetProperty((String)propName).SetValue(sObj, Val, null);
         }
         private void SetCmbChannel(object par1)
         {
-            if (((Control)this).InvokeRequired)
+            if (this.InvokeRequired)
             {
                 Invoke_w1Par cb = new Invoke_w1Par(SetCmbChannel);
-                ((Control)this).Invoke(cb, new object[] { par1 });
+                this.Invoke(cb, new object[] { par1 });
                 return;
             }
             cmbCalCH.SelectedIndex = (int)par1;
         }
         private int GetCmbChannel()
         {
-            if (((Control)this).InvokeRequired)
+            if (this.InvokeRequired)
             {
                 Invoke_noParRtn cb = new Invoke_noParRtn(GetCmbChannel);
-                return (int)((Control)this).Invoke(cb, new object[] { });
+                return (int)this.Invoke(cb, new object[] { });
             }
             return cmbCalCH.SelectedIndex;
         }
         private int GetGain()
         {
-            if (((Control)this).InvokeRequired)
+            if (this.InvokeRequired)
             {
                 Invoke_noParRtn cb = new Invoke_noParRtn(GetGain);
-                return (int)((Control)this).Invoke(cb, new object[] { });
+                return (int)this.Invoke(cb, new object[] { });
             }
             return cmbCalReg0_Gain.SelectedIndex;
         }
 
         private int GetStationNo()
         {
-            if (((Control)this).InvokeRequired)
+            if (this.InvokeRequired)
             {
                 Invoke_noParRtn cb = new Invoke_noParRtn(GetStationNo);
-                return (int)((Control)this).Invoke(cb, new object[] { });
+                return (int)this.Invoke(cb, new object[] { });
             }
 
             if (trvStation.SelectedNode == null)
@@ -460,10 +456,10 @@ namespace AI300Utilities
 
         private void writeLog(object par1, object par2 = null)
         {
-            if (((Control)this).InvokeRequired)
+            if (this.InvokeRequired)
             {
                 Invoke_w2Par cb = new Invoke_w2Par(writeLog);
-                ((Control)this).Invoke(cb, new object[] { par1, par2 });
+                this.Invoke(cb, new object[] { par1, par2 });
                 return;
             }
             if (LogComm == null)
@@ -471,8 +467,7 @@ namespace AI300Utilities
 
             // Any non-null par2, even false, counts as set; the list is then added with the second
             // argument false.
-            bool afterAddList;
-            afterAddList = (par2==null)?false:true;
+            bool afterAddList = par2 != null;
 
             if (par1.GetType() == typeof(String))
             {
@@ -487,10 +482,10 @@ namespace AI300Utilities
 
         private void AddStatus(object par1)
         {
-            if (((Control)this).InvokeRequired)
+            if (this.InvokeRequired)
             {
                 Invoke_w1Par cb = new Invoke_w1Par(AddStatus);
-                ((Control)this).Invoke(cb, new object[] { par1 });
+                this.Invoke(cb, new object[] { par1 });
                 return;
             }
             tsslStatus.Text = (String)par1;
@@ -503,10 +498,10 @@ namespace AI300Utilities
 
         private void GetResponse(object par1)
         {
-            if (((Control)this).InvokeRequired)
+            if (this.InvokeRequired)
             {
                 Invoke_w1Par cb = new Invoke_w1Par(GetResponse);
-                ((Control)this).Invoke(cb, new object[] { par1 });
+                this.Invoke(cb, new object[] { par1 });
                 return;
             }
             string s = "";
@@ -717,8 +712,7 @@ namespace AI300Utilities
 
         private void cbfBlockWPTC(object par1)
         {
-            String rStr = (String)par1;
-            respStr = rStr;
+            respStr = (String)par1;
             // A timeout still reaches this callback, with "TIMEOUT" as the text, so the flag is
             // checked to turn it into "_FALSE_" for BlockSendWPTC callers.
             if (respFlag == RFlag.Timeout)
@@ -862,14 +856,14 @@ namespace AI300Utilities
         {
             // tsbConn_Click toggles on the button text, so the first call here closes the port and
             // the second reopens it.
-            tsbConn_Click(tsbConn, (System.EventArgs)null);
+            tsbConn_Click(tsbConn, null);
             ProcResp = PFlag.Success;
             fProg.SetStatus("Rebooted.", 100, "");
 
         }
         private void cbfTimeClosePort(object par1)
         {
-            tsbConn_Click(tsbConn, (System.EventArgs)null);
+            tsbConn_Click(tsbConn, null);
             StartGTimer(5000, cbfTimeOpenPort);
             fProg.SetProg(50);
         }
