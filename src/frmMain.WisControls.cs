@@ -488,13 +488,12 @@ namespace AI300Utilities
             ai300.reg.xCT_Name.CT_Name_1.Unit = txtSetCNTUnit1.Text;
 
             ai300.reg.xCounter_Setting.CNT_Config_1.Mode = (uint)CmbToCNTMainType(cmbSetCNTMode1.SelectedIndex);
-            // A main mode at or above CT_DIFF_P_5678 forces the paired aux counter to off. The
+            // A main mode at or above ADD_CNT forces the paired aux counter to off. The
             // paired box is changed on screen first, so the next counter's register takes the off
             // value.
-            if (ai300.reg.xCounter_Setting.CNT_Config_1.Mode >= (uint)CntMainType.CT_DIFF_P_5678)
-            {  //Lock aux to off when main >=4
-                // The subtraction always gives 0, which is the off entry's index in the aux box.
-                cmbSetCNTMode2.SelectedIndex = (int)CntAuxType.CT_Aux_Off - (int)CntAuxType.CT_Aux_Off;
+            if (ai300.reg.xCounter_Setting.CNT_Config_1.Mode >= (uint)MainCntType.ADD_CNT)
+            {
+                cmbSetCNTMode2.SelectedIndex = (int)CNTAuxCmbMenu.NA;
             }
             /***** COUNTER2 *****/
             ai300.reg.xCT_Name.CT_Name_2.Name = txtSetCNTName2.Text;
@@ -507,9 +506,9 @@ namespace AI300Utilities
             ai300.reg.xCT_Name.CT_Name_3.Unit = txtSetCNTUnit3.Text;
 
             ai300.reg.xCounter_Setting.CNT_Config_3.Mode = (uint)CmbToCNTMainType(cmbSetCNTMode3.SelectedIndex);
-            if (ai300.reg.xCounter_Setting.CNT_Config_3.Mode >= (uint)CntMainType.CT_DIFF_P_5678)
-            {  //Lock aux to off when main >=4
-                cmbSetCNTMode4.SelectedIndex = (int)CntAuxType.CT_Aux_Off - (int)CntAuxType.CT_Aux_Off;
+            if (ai300.reg.xCounter_Setting.CNT_Config_3.Mode >= (uint)MainCntType.ADD_CNT)
+            {
+                cmbSetCNTMode4.SelectedIndex = (int)CNTAuxCmbMenu.NA;
             }
             /***** COUNTER4 *****/
             ai300.reg.xCT_Name.CT_Name_4.Name = txtSetCNTName4.Text;
@@ -522,9 +521,9 @@ namespace AI300Utilities
             ai300.reg.xCT_Name.CT_Name_5.Unit = txtSetCNTUnit5.Text;
 
             ai300.reg.xCounter_Setting.CNT_Config_5.Mode = (uint)CmbToCNTMainType(cmbSetCNTMode5.SelectedIndex);
-            if (ai300.reg.xCounter_Setting.CNT_Config_5.Mode >= (uint)CntMainType.CT_DIFF_P_5678)
-            {  //Lock aux to off when main >=4
-                cmbSetCNTMode6.SelectedIndex = (int)CntAuxType.CT_Aux_Off - (int)CntAuxType.CT_Aux_Off; 
+            if (ai300.reg.xCounter_Setting.CNT_Config_5.Mode >= (uint)MainCntType.ADD_CNT)
+            {
+                cmbSetCNTMode6.SelectedIndex = (int)CNTAuxCmbMenu.NA;
             }
             /***** COUNTER6 *****/
             ai300.reg.xCT_Name.CT_Name_6.Name = txtSetCNTName6.Text;
@@ -537,9 +536,9 @@ namespace AI300Utilities
             ai300.reg.xCT_Name.CT_Name_7.Unit = txtSetCNTUnit7.Text;
 
             ai300.reg.xCounter_Setting.CNT_Config_7.Mode = (uint)CmbToCNTMainType(cmbSetCNTMode7.SelectedIndex);
-            if (ai300.reg.xCounter_Setting.CNT_Config_7.Mode >= (uint)CntMainType.CT_DIFF_P_5678)
-            {  //Lock aux to off when main >=4
-                cmbSetCNTMode8.SelectedIndex = (int)CntAuxType.CT_Aux_Off - (int)CntAuxType.CT_Aux_Off; 
+            if (ai300.reg.xCounter_Setting.CNT_Config_7.Mode >= (uint)MainCntType.ADD_CNT)
+            {
+                cmbSetCNTMode8.SelectedIndex = (int)CNTAuxCmbMenu.NA;
             }
             /***** COUNTER8 *****/
             ai300.reg.xCT_Name.CT_Name_8.Name = txtSetCNTName8.Text;

@@ -100,18 +100,6 @@ namespace AI300Utilities
             WisPTC_Timeout = 3000,
         }
 
-        // Device counter codes: the combined modes start at ADD_CNT (5), which take over the
-        // paired aux counter.
-        private enum CntMainType
-        {
-            CT_DIFF_P_5678 = 5,
-        }
-
-        private enum CntAuxType
-        {
-            CT_Aux_Off = 0,
-        }
-
         #endregion
 
         public frmMain()
