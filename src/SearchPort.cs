@@ -21,9 +21,8 @@ namespace AI300Utilities
                 // OpenSubKey then returns null; that NullReferenceException is caught and returned
                 // as its message.
                 int i, count = actPort.ValueCount;
-                string[] entryNames = new string[count];
                 string strPort;
-                entryNames = actPort.GetValueNames();
+                string[] entryNames = actPort.GetValueNames();
                 for (i = 0; i < count; i++)
                 {
                     strPort = (string)actPort.GetValue(entryNames[i]);
@@ -52,7 +51,7 @@ namespace AI300Utilities
 
             RegistryKey USBSubKey, USBSubSubkey, ActSerialSubkey;
             string[] regSubKeys;
-            string[] regF2100SubKeys = null;
+            string[] matchedSubKeys = null;
             string[] regAvailSerKeys;
             string[] regPortKeys = null;
 
@@ -70,8 +69,8 @@ namespace AI300Utilities
                 // instance.
                 if (regSubKeys[i].IndexOf(prodName) >= 0)
                 {
-                    Array.Resize(ref regF2100SubKeys, k + 1);
-                    regF2100SubKeys[k++] = regSubKeys[i];
+                    Array.Resize(ref matchedSubKeys, k + 1);
+                    matchedSubKeys[k++] = regSubKeys[i];
                 }
                 ++i;
             }
@@ -79,8 +78,8 @@ namespace AI300Utilities
             // With no name match, every instance under the VID/PID key is tried instead.
             if (k == 0)
             {
-                regF2100SubKeys = regSubKeys;
-                k = regF2100SubKeys.Length;
+                matchedSubKeys = regSubKeys;
+                k = matchedSubKeys.Length;
             }
 
             ActSerialSubkey = Registry.LocalMachine.OpenSubKey("HARDWARE\\DEVICEMAP\\SERIALCOMM");
@@ -93,7 +92,7 @@ namespace AI300Utilities
 
             while (i < k)
             {
-                USBSubSubkey = USBSubKey.OpenSubKey(regF2100SubKeys[i]);
+                USBSubSubkey = USBSubKey.OpenSubKey(matchedSubKeys[i]);
                 if (USBSubSubkey != null)
                 {
                     USBSubSubkey = USBSubSubkey.OpenSubKey("Device Parameters");
@@ -110,7 +109,7 @@ namespace AI300Utilities
                                 // values share its port name, so j can exceed the number of
                                 // instances.
                                 Array.Resize(ref regPortKeys, j + 1);
-                                regPortKeys[j++] = regF2100SubKeys[i];
+                                regPortKeys[j++] = matchedSubKeys[i];
                             }
                         }
                     }

@@ -69,9 +69,8 @@ namespace AI300Utilities
         }
         /// <summary>
         /// Returns 0 on success, -1 when a chunk fails after its retries, and -99 on cancellation.
-        /// pgBar must be the BackgroundWorker, not the progress bar.
         /// </summary>
-        int BatchPTCWrite(string slvno, string cmd, string szAddr, int start, string sout, object pgBar = null, int packsz = 512)
+        int BatchPTCWrite(string slvno, string cmd, string szAddr, int start, string sout, BackgroundWorker worker = null, int packsz = 512)
         {
             int i ;
             int timeout = 10000;
@@ -106,7 +105,7 @@ namespace AI300Utilities
                 szCon += sndMsg + strPack + retVal.ToString("X2");
                 // The pause comes before each new chunk only; retries are sent straight away.
                 System.Threading.Thread.Sleep(this.SendDelay);
-                rspMsg = frmMRun.BlockSendWPTC("" + cmd + szCon, "", timeout);
+                rspMsg = frmMRun.BlockSendWPTC(cmd + szCon, "", timeout);
                 // A reply without OK is resent up to retries more times. If an OK reply has a
                 // comma, its second field must equal the chunk's start offset; an OK reply without
                 // a comma is accepted as is.
@@ -120,7 +119,7 @@ namespace AI300Utilities
                             for (i = 0; i < this.retries; i++)
                             {
                                 AddStatus("Retries " + (i + 1).ToString() + "/" + this.retries.ToString(), true);
-                                rspMsg = frmMRun.BlockSendWPTC("" + cmd + szCon, "", timeout);
+                                rspMsg = frmMRun.BlockSendWPTC(cmd + szCon, "", timeout);
                                 if (rspMsg.IndexOf("OK") != -1) //found
                                 {
                                     if (rspMsg.IndexOf(",") != -1)//Offsets response found
@@ -153,7 +152,7 @@ namespace AI300Utilities
                     for (i = 0; i < this.retries; i++)
                     {
                         AddStatus("Retries " + (i + 1).ToString() + "/" + this.retries.ToString(), true);
-                        rspMsg = frmMRun.BlockSendWPTC("" + cmd + szCon, "", timeout);
+                        rspMsg = frmMRun.BlockSendWPTC(cmd + szCon, "", timeout);
                         if (rspMsg.IndexOf("OK") != -1) //found
                         {
                             if (rspMsg.IndexOf(",") != -1)//Offsets response found
@@ -182,13 +181,13 @@ namespace AI300Utilities
                 // Example: after 512 of 2048 bytes, percent is 25. An empty sout skips the loop
                 // and returns 0, so org_sz is never zero here.
                 percent = (pos * 100) / org_sz;
-                if (pgBar != null)
+                if (worker != null)
                 {
-                    ((BackgroundWorker)pgBar).ReportProgress(percent);
+                    worker.ReportProgress(percent);
                 }
                 // Cancellation is checked only after a chunk is accepted, so an abort takes effect
                 // between chunks and returns -99, which DoWork treats as a user abort.
-                if (pgBar != null && ((BackgroundWorker)pgBar).CancellationPending == true)
+                if (worker != null && worker.CancellationPending == true)
                 {
                     return -99;
                 }
@@ -290,10 +289,10 @@ namespace AI300Utilities
             if (hexBytes.Length % PackSize > 0) packCount++;
             Array.Resize(ref hexBytes, packCount * PackSize);//Fix Size Package, Padding 0x00
             // sz is the padded length, and that length is what the device is told in UCHK and UBL.
-            reqObj.sz = (int)hexBytes.Length;
+            reqObj.sz = hexBytes.Length;
             // Bytes are widened to uint for the checksum, which also covers the zero padding.
             UInt32[] intArray = Array.ConvertAll(hexBytes, new Converter<byte, uint>(delegate(byte b) { return b; }));
-            chkSum = (UInt32)CyveNex.checkSum(intArray, intArray.Length, 4);
+            chkSum = CyveNex.checkSum(intArray, intArray.Length, 4);
             string final = CyveNex.hex_asciis(hexBytes);
             int retVal = BatchPTCWrite("01", "UPL", "X8", 0, final, this.backgroundWorker1, PackSize);
             if (retVal < 0)
@@ -315,11 +314,10 @@ namespace AI300Utilities
             else
             {
                 AddStatus("Ok : File uploaded", true);
-                string strChkS = "";
                 AddStatus("3. Processing checksum... > ", false);
                 // Sends the padded size and the checksum as eight hex digits each; 1536 bytes
                 // gives "00000600".
-                strChkS = frmMRun.BlockSendWPTC("UCHK" + reqObj.sz.ToString("X8") + chkSum.ToString("X8"), "", 0);
+                string strChkS = frmMRun.BlockSendWPTC("UCHK" + reqObj.sz.ToString("X8") + chkSum.ToString("X8"), "", 0);
                 if (strChkS == "_FALSE_")
                 {
                     AddStatus("Failed : Unexpected Error.", true);
