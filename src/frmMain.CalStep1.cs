@@ -925,7 +925,7 @@ namespace AI300Utilities
             // Span readings are checked against the window set per step. Those windows are 31500
             // to 32500 for steps 1 to 4, 27500 to 28500 for step 5, and 30000 to 31000 for steps 6
             // to 8.
-            if(((int)par1)>=calObj.adcMin && ((int)par1) <=calObj.adcMax)
+            if(val>=calObj.adcMin && val <=calObj.adcMax)
                 CBFProcEnd("");
             else
                 ProcResp = PFlag.OutofRange;

@@ -176,7 +176,7 @@ namespace AI300Utilities
 
             // The main type is passed as mType so CNTAuxSelType can tell whether the paired
             // channel is taken over by the main channel.
-            CNTAuxSelType(_pref, (int)type, (int)_ami, _auxMode, _updItem, _modeText);
+            CNTAuxSelType(_pref, type, _ami, _auxMode, _updItem, _modeText);
 
         }
 
@@ -522,7 +522,7 @@ namespace AI300Utilities
             SetLstItem(lstSetSysPort1SB, (int)ai300.reg.xSystem_Setting.Port_1.Stop_Bit);
             // Port 1's mode combo is always set to index 0 and does not read a register value;
             // port 2 reads its Mode register.
-            SetCmbItem(cmbSetSysPort1MD, (int)0);
+            SetCmbItem(cmbSetSysPort1MD, 0);
             SetLstItem(lstSetSysPort1PTC, (int)ai300.reg.xSystem_Setting.Port_1.Protocol);
             cmbSetSysPort1SLV.Text = ai300.reg.xSystem_Setting.Port_1.Slave_No_.ToString();
 

@@ -672,7 +672,7 @@ namespace AI300Utilities
             // The new node is added at the end, so index devNum - 1 is the node just added. It
             // opens for editing at once.
             int devNum = trvStation.Nodes[0].Nodes.Count + 1;
-            AddDecToTree((object)(devNum));
+            AddDecToTree(devNum);
             trvStation.Nodes[0].Nodes[devNum - 1].BeginEdit();
         }
 
@@ -791,7 +791,7 @@ namespace AI300Utilities
                 }
                 if (ProcResp == PFlag.Success)
                 {
-                    AddDecToTree((object)(i));
+                    AddDecToTree(i);
                 }
                 bgwkScanStation.ReportProgress(i);
                 // Cancellation is checked only after a station's reply has been handled, so Abort

@@ -177,7 +177,7 @@ namespace AI300Utilities
                 ReadRegister(EnumSect.SDA_INI_SETTING, 7, new Invoke_w1Par(SetRegToUI));
                 // The worker only waits and reports progress, because the actual read is done by
                 // ReadRegister with SetRegToUI as its callback.
-                bgwkReadWriteCfg.RunWorkerAsync((object)"R");
+                bgwkReadWriteCfg.RunWorkerAsync("R");
 
                 // ShowDialog blocks here until the user closes the progress form. The worker keeps
                 // updating it through ProgressChanged while it is open.
@@ -211,7 +211,7 @@ namespace AI300Utilities
                 }
                 ProcResp = PFlag.Processing;
                 WriteRegister(EnumSect.SDA_INI_SETTING, 7, new Invoke_w1Par(CBFWrtieDev));
-                bgwkReadWriteCfg.RunWorkerAsync((object)"W");
+                bgwkReadWriteCfg.RunWorkerAsync("W");
                 fProg.ShowDialog();
                 // This runs after the modal progress dialog is closed and refreshes the UI from
                 // the register copy, whether the write succeeded or failed.

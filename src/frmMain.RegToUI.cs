@@ -403,8 +403,8 @@ namespace AI300Utilities
          // The auxiliary setup takes the paired main counter's combo index, so cmbSetCNTMode1 must
          // already be set at this point. Swapping the order of the pair would give it a stale
          // index.
-         CNTAuxSelType("2", (int)cmbSetCNTMode1.SelectedIndex,
-            (int)cmbSetCNTMode2.SelectedIndex, true, false, "");
+         CNTAuxSelType("2", cmbSetCNTMode1.SelectedIndex,
+            cmbSetCNTMode2.SelectedIndex, true, false, "");
 
          //-- CNT3
          lblMonCTName3.Text = txtSetCNTName3.Text = ai300.reg.xCT_Name.CT_Name_3.Name;
@@ -423,8 +423,8 @@ namespace AI300Utilities
          cmbSetCNTMode4.SelectedIndex = CNTAuxTypeToCmb(
             (int)ai300.reg.xCounter_Setting.CNT_Config_4.Mode);
          // Counter 4 depends on counter 3's combo index, which is set just above.
-         CNTAuxSelType("4", (int)cmbSetCNTMode3.SelectedIndex,
-            (int)cmbSetCNTMode4.SelectedIndex, true, false, "");
+         CNTAuxSelType("4", cmbSetCNTMode3.SelectedIndex,
+            cmbSetCNTMode4.SelectedIndex, true, false, "");
 
          //-- CNT5
          lblMonCTName5.Text = txtSetCNTName5.Text = ai300.reg.xCT_Name.CT_Name_5.Name;
@@ -443,8 +443,8 @@ namespace AI300Utilities
          cmbSetCNTMode6.SelectedIndex = CNTAuxTypeToCmb(
             (int)ai300.reg.xCounter_Setting.CNT_Config_6.Mode);
          // Counter 6 depends on counter 5's combo index.
-         CNTAuxSelType("6", (int)cmbSetCNTMode5.SelectedIndex,
-            (int)cmbSetCNTMode6.SelectedIndex, true, false, "");
+         CNTAuxSelType("6", cmbSetCNTMode5.SelectedIndex,
+            cmbSetCNTMode6.SelectedIndex, true, false, "");
 
          //-- CNT7
          lblMonCTName7.Text = txtSetCNTName7.Text = ai300.reg.xCT_Name.CT_Name_7.Name;
@@ -463,8 +463,8 @@ namespace AI300Utilities
          cmbSetCNTMode8.SelectedIndex = CNTAuxTypeToCmb(
             (int)ai300.reg.xCounter_Setting.CNT_Config_8.Mode);
          // Counter 8 depends on counter 7's combo index.
-         CNTAuxSelType("8", (int)cmbSetCNTMode7.SelectedIndex,
-            (int)cmbSetCNTMode8.SelectedIndex, true, false, "");
+         CNTAuxSelType("8", cmbSetCNTMode7.SelectedIndex,
+            cmbSetCNTMode8.SelectedIndex, true, false, "");
 
          // The monitoring display is refreshed last, after every combo box and selection helper
          // has run. It shows the stored modes rather than anything those steps changed.

@@ -67,7 +67,7 @@ namespace AI300Utilities
             public ObjWisCmd(string cmd)
             {
                 this.Cmd = cmd;
-                this.cbFunc = (frmMain.Invoke_w1Par)null;
+                this.cbFunc = null;
             }
         }
 
