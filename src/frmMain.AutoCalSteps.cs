@@ -67,11 +67,8 @@ namespace AI300Utilities
            {
                try
                {
-                   // maxphase is computed but only the count of distinct phase checkboxes is
-                   // stored in the grid Tag.
-                   Int32 maxphase = int.MinValue;
                    Int32 phase = int.MinValue;
-                   Int32 tmp = int.MinValue;
+                   Int32 lastPhase = int.MinValue;
                    // The panels are reset to their base sizes before any checkbox is added,
                    // because AddChkPhase only grows them.
                    pnPhaseEn.Controls.Clear();
@@ -97,36 +94,32 @@ namespace AI300Utilities
                                    // aborts the rest of the load and only the rows read so far
                                    // stay in the grid.
                                    phase = int.Parse(par[3]);
-                                   // tmp only remembers the last phase seen, so the checkbox scan
+                                   // lastPhase only remembers the last phase seen, so the checkbox scan
                                    // below keeps a phase from getting a second checkbox when it
                                    // comes back after another one.
-                                   if (tmp != phase)
+                                   if (lastPhase != phase)
                                    {
-                                       tmp = phase;
+                                       lastPhase = phase;
                                        if (pnPhaseEn.Controls.Count == 0)
                                        {
-                                           AddChkPhase(tmp);
+                                           AddChkPhase(lastPhase);
                                        }
                                        else
                                        {
-                                           bool fg = false;
-                                           foreach (CheckBox dtc in pnPhaseEn.Controls)
+                                           bool found = false;
+                                           foreach (CheckBox chk in pnPhaseEn.Controls)
                                            {
-                                               if ((int)dtc.Tag == tmp)
+                                               if ((int)chk.Tag == lastPhase)
                                                {
-                                                   fg = true;
+                                                   found = true;
                                                    break;
                                                }
                                            }
-                                           if (!fg)
+                                           if (!found)
                                            {
-                                               AddChkPhase(tmp);
+                                               AddChkPhase(lastPhase);
                                            }
                                        }
-                                   }
-                                   if (phase > maxphase)
-                                   {
-                                       maxphase = int.Parse(par[3]);
                                    }
                                }
                            }
@@ -654,11 +647,11 @@ namespace AI300Utilities
                            // digits; for example, 0x03 with both set becomes "33".
                            if (max == "RTD")
                            {
-                               x = x | 32;
+                               x = x | INPrtd.RTDON;
                            }
                            if (min == "WIRE")
                            {
-                               x = x | 0x10;
+                               x = x | INPRwire.RWIREON;
                            }
                            SendWisPTC("CBSIP" + x.ToString("X2"), new Invoke_w1Par(CBFProcEnd), -1);
                            break;
@@ -891,11 +884,11 @@ namespace AI300Utilities
                            int x = GetADCInput(val);
                            if (max == "RTD")
                            {
-                               x = x | 32;
+                               x = x | INPrtd.RTDON;
                            }
                            if (min == "WIRE")
                            {
-                               x = x | 0x10;
+                               x = x | INPRwire.RWIREON;
                            }
                            SendWisPTC("CBSIP" + x.ToString("X2"), new Invoke_w1Par(CBFProcEnd), -1);
                            break;
@@ -978,8 +971,8 @@ namespace AI300Utilities
                case "C":
                    if (step[1] == "0")
                    {
-                       float value1 = float.Parse(max);
-                       float value2 = float.Parse(min);
+                       float errMax = float.Parse(max);
+                       float errMin = float.Parse(min);
                        // The Success set here is replaced straight away by InRange or OutofRange.
                        ProcResp = PFlag.Success;
                        // The error is setpoint minus reading. It is in range when min <= error <=
@@ -987,7 +980,7 @@ namespace AI300Utilities
                        // is 0.05, and val gives the number of decimals shown, so val "3" shows
                        // "0.050".
                        InspValObj.error = InspValObj.setpoint - InspValObj.value;
-                       if ((InspValObj.error > value1) || (InspValObj.error < value2))
+                       if ((InspValObj.error > errMax) || (InspValObj.error < errMin))
                        {
                            ProcResp = PFlag.OutofRange;
                        }

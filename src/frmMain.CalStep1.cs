@@ -429,40 +429,38 @@ namespace AI300Utilities
         /// </summary>
         private void btnSSet_Click(object sender, EventArgs e)
         {
-            int Setting = 0;
-            int Get = 0;
+            int flags = 0;
+            int inputCode = 0;
 
-            int ListIndex = cmbSINP.SelectedIndex;
-            switch (ListIndex)
+            switch (cmbSINP.SelectedIndex)
             {
                 case 0:
-                    Get = GetADCInput("12");
+                    inputCode = GetADCInput("12");
                     break;
                 case 1:
-                    Get = GetADCInput("13");
+                    inputCode = GetADCInput("13");
                     break;
                 case 2:
-                    Get = GetADCInput("14");
+                    inputCode = GetADCInput("14");
                     break;
                 case 3:
-                    Get = GetADCInput("23");
+                    inputCode = GetADCInput("23");
                     break;
                 case 4:
-                    Get = GetADCInput("24");
+                    inputCode = GetADCInput("24");
                     break;
                 case 5:
-                    Get = GetADCInput("34");
+                    inputCode = GetADCInput("34");
                     break;
             }
 
             if (chkSRTD.Checked)
-                Setting |= 0x20;
+                flags |= INPrtd.RTDON;
             if (chkSRwire.Checked)
-                Setting |= 0x10;
+                flags |= INPRwire.RWIREON;
 
-            string SCMD = "CBSIP";
-            Get = Setting | Get;
-            SendWisPTC(SCMD + Get.ToString("X2"));
+            inputCode = flags | inputCode;
+            SendWisPTC("CBSIP" + inputCode.ToString("X2"));
         }
         #endregion
 
@@ -499,17 +497,17 @@ namespace AI300Utilities
             switch (INPStr)
             {
                 case "12":
-                    return 0x4;
+                    return INPab.INP12;
                 case "13":
-                    return 0x8;
+                    return INPab.INP13;
                 case "14":
-                    return 0x0;
+                    return INPab.INP14;
                 case "23":
-                    return 0xa;
+                    return INPab.INP23;
                 case "24":
-                    return 0x2;
+                    return INPab.INP24;
                 case "34":
-                    return 0x1;
+                    return INPab.INP34;
                 default:
                     return 0x0;
             }
@@ -773,7 +771,6 @@ namespace AI300Utilities
         {
             Button btn = (Button)sender;
             string[] tag = btn.Tag.ToString().Split(',');
-            string color = btn.Name.Substring(btn.Name.Length-1);
             if (tag.Length > 1)
                 Cal1SetCalMinVal(tag[0], tag[1]);
             else
@@ -787,7 +784,6 @@ namespace AI300Utilities
         {
             Button btn = (Button)sender;
             string[] tag = btn.Tag.ToString().Split(',');
-            string color = btn.Name.Substring(btn.Name.Length - 1);
             if (tag.Length > 1)
                 Cal1SetCalMaxVal(tag[0], tag[1]);
             else

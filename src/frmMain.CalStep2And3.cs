@@ -73,7 +73,6 @@ namespace AI300Utilities
 
         private void btnCal2W1_Click(object sender, EventArgs e)
         {
-            string step = (string)((Button)sender).Tag;
             int ch = GetCmbChannel();
             Cal2SaveAtten(ch);
         }

@@ -551,9 +551,9 @@ namespace AI300Utilities
                 // GetADCInput("24"), padded to at least two hex digits.
                 int wVal = 0;
                 if (arrS[0] == "1")
-                    wVal = wVal | 0x10;
+                    wVal = wVal | INPRwire.RWIREON;
                 if (arrS[1] == "1")
-                    wVal = wVal | 0x20;
+                    wVal = wVal | INPrtd.RTDON;
                 wVal = wVal | GetADCInput(arrS[2]);
                  
                 SendWisPTC("CBSIP" + String.Format("{0,0:X2}", wVal), CBFProcEnd);
