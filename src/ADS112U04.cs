@@ -2,7 +2,7 @@ namespace AI300Utilities
 {
     /// <summary>
     /// The program's model of one channel's ADS112U04 converter: its five configuration registers
-    /// field by field (the layout of aicon3.cs), and the command text that passes a converter
+    /// field by field (the layout of ADS112U04Registers.cs), and the command text that passes a converter
     /// command through the module to channel ch.
     /// </summary>
     public class ADS112U04

@@ -57,7 +57,7 @@ namespace AI300Utilities
 
         }
 
-        public string OpenInitFileXML(string fname)
+        public string OpenUnitFileXML(string fname)
         {
             try
             {
@@ -79,7 +79,7 @@ namespace AI300Utilities
             }
         }
 
-        public string SaveFileInitXML(string fname)
+        public string SaveUnitFileXML(string fname)
         {
             try
             {

@@ -870,7 +870,7 @@ namespace AI300Utilities
         #endregion
 
 
-        #region Moved from DesinPage
+        #region Connection mode and port UI
 
         private void SetConnMode(String mode)
         {
@@ -1038,7 +1038,7 @@ namespace AI300Utilities
         }
 
 
-        #region Not Used
+        #region Monitor: DI LEDs
 
         /// <summary>
         /// Each of the low eight bits of diVal drives one input label, bit 0 for DI 1 up to bit 7
