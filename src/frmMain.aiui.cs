@@ -789,37 +789,38 @@ namespace AI300Utilities
         }
 
         /// <summary>
-        /// Combo indexes 1 and 5 are folded onto 2 and 6, which are the same input ranges (0-10V
-        /// and 4-20mA). All other indexes pass through unchanged.
+        /// Combo indexes 1 and 5, the two heading rows, are folded onto 2 and 6, the first mode
+        /// under each heading (Counter and CounterA + CounterB). All other indexes pass through
+        /// unchanged.
         /// </summary>
         private int CorrectCmbMainType(int i)
         {
-            if (i == 1) return 2;       //AI Type Input 0-10V
-            if (i == 5) return 6;       //AI Type Input 4-20mA 
+            if (i == 1) return 2;       //Counter
+            if (i == 5) return 6;       //CounterA + CounterB
             return i;
         }
 
         /// <summary>
         /// Module main-type code to combo index. Each code maps one higher, except 0. Code 4 and
-        /// any code above 12 have no entry and fall back to 0 ("No Input"). For example, code 5
-        /// (4-20mA) gives index 6.
+        /// any code above 12 have no entry and fall back to 0 ("Not Use"). For example, code 5
+        /// (CounterA + CounterB) gives index 6.
         /// </summary>
         private int CNTMainTypeToCmb(int i)
         {
             switch (i)
             {
-                case 0: return 0;   //No Input
-                case 1: return 2;   //0-10V
-                case 2: return 3;   //+-10V
-                case 3: return 4;   //0-20mA
-                case 5: return 6;   //4-20mA
-                case 6: return 7;   //+-20mA
-                case 7: return 8;   //0-50mV
-                case 8: return 9;   //+-50mV
-                case 9: return 10;  //0-150mV
-                case 10: return 11; //0-500mV
-                case 11: return 12; //+-500mV
-                case 12: return 13; //Thermocouple
+                case 0: return 0;   //Not Use
+                case 1: return 2;   //Counter
+                case 2: return 3;   //Rate
+                case 3: return 4;   //Timer
+                case 5: return 6;   //CounterA + CounterB
+                case 6: return 7;   //CounterA - CounterB
+                case 7: return 8;   //Counter + Direction
+                case 8: return 9;   //Counter + Preset
+                case 9: return 10;  //Counter + Run/Hold
+                case 10: return 11; //Quadrature X1
+                case 11: return 12; //Quadrature X2
+                case 12: return 13; //Quadrature X4
                 default: return 0;
             }
         }
@@ -833,37 +834,37 @@ namespace AI300Utilities
         {
             switch (i)
             {
-                case 0: return 0;   //No Input
-                case 1: return 1;   //0-10V
-                case 2: return 1;   //0-10V
-                case 3: return 2;   //+-10V
-                case 4: return 3;   //0-20mA
-                case 5: return 5;   //4-20mA
-                case 6: return 5;   //4-20mA
-                case 7: return 6;   //+-20mA
-                case 8: return 7;   //0-50mV
-                case 9: return 8;   //+-50mV
-                case 10: return 9;  //0-150mV
-                case 11: return 10; //0-500mV
-                case 12: return 11; //+-500mV
-                case 13: return 12; //Thermocouple
+                case 0: return 0;   //Not Use
+                case 1: return 1;   //Counter
+                case 2: return 1;   //Counter
+                case 3: return 2;   //Rate
+                case 4: return 3;   //Timer
+                case 5: return 5;   //CounterA + CounterB
+                case 6: return 5;   //CounterA + CounterB
+                case 7: return 6;   //CounterA - CounterB
+                case 8: return 7;   //Counter + Direction
+                case 9: return 8;   //Counter + Preset
+                case 10: return 9;  //Counter + Run/Hold
+                case 11: return 10; //Quadrature X1
+                case 12: return 11; //Quadrature X2
+                case 13: return 12; //Quadrature X4
                 default: return 0;
             }
         }
 
         /// <summary>
         /// The auxiliary type codes and combo indexes are the same from 0 to 4. Anything outside
-        /// that range becomes 0 ("No Input").
+        /// that range becomes 0 ("Not Use").
         /// </summary>
         private int CNTAuxTypeToCmb(int i)
         {
             switch (i)
             {
-                case 0: return 0;   //No Input
-                case 1: return 1;   //PT385
-                case 2: return 2;   //PT3923
-                case 3: return 3;   //NI618
-                case 4: return 4;   //NI679
+                case 0: return 0;   //Not Use
+                case 1: return 1;   //Counter
+                case 2: return 2;   //Rate
+                case 3: return 3;   //Timer
+                case 4: return 4;   //Trigger
                 default: return 0;
             }
         }
@@ -876,11 +877,11 @@ namespace AI300Utilities
         {
             switch (i)
             {
-                case 0: return 0;   //No Input
-                case 1: return 1;   //PT385
-                case 2: return 2;   //PT3923
-                case 3: return 3;   //NI618
-                case 4: return 4;   //NI679
+                case 0: return 0;   //Not Use
+                case 1: return 1;   //Counter
+                case 2: return 2;   //Rate
+                case 3: return 3;   //Timer
+                case 4: return 4;   //Trigger
                 default: return 0;
             }
         }
