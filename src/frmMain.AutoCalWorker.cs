@@ -850,56 +850,56 @@ namespace AI300Utilities
                 // TC
                 case "K":
                 default:
-                    return "0";
+                    return TCRng.TYPE_K;
                 case "E":
-                    return "1";
+                    return TCRng.TYPE_E;
                 case "J":
-                    return "2";
+                    return TCRng.TYPE_J;
                 case "T":
-                    return "3";
+                    return TCRng.TYPE_T;
                 case "R":
-                    return "4";
+                    return TCRng.TYPE_R;
                 case "B":
-                    return "5";
+                    return TCRng.TYPE_B;
                 case "S":
-                    return "6";
+                    return TCRng.TYPE_S;
                 case "N":
-                    return "7";
+                    return TCRng.TYPE_N;
                 case "L":
-                    return "8";
+                    return TCRng.TYPE_L;
                 case "U":
-                    return "9";
+                    return TCRng.TYPE_U;
 
                 // MA
                 case "420MA":
-                    return "1";
+                    return DCARng.mA4_20;
 
                 case "020MA":
-                    return "0";
+                    return DCARng.mA0_20;
 
                 // DCV
                 case "100MV":
-                    return "0";
+                    return DCVRng.MV100;
                 case "1V":
-                    return "1";
+                    return DCVRng.V1;
                 case "10V":
-                    return "2";
+                    return DCVRng.V10;
                 case "30V":
-                    return "3";
+                    return DCVRng.V30;
 
                 // RTDV,JRTDV
                 case "PT100":
-                    return "0";
+                    return RTDRng.PT100;
                 case "JPT100":
-                    return "1";
+                    return RTDRng.JPT100;
 
                 // OHM
                 case "R500":
-                    return "0";
+                    return OHMRng.R500;
                 case "R5K":
-                    return "1";
+                    return OHMRng.R5K;
                 case "R50K":
-                    return "2";
+                    return OHMRng.R50K;
             }
         }
 

@@ -522,16 +522,16 @@ namespace AI300Utilities
             switch (rng)
             {
                 case "30V":
-                    rng = "3";
+                    rng = DCVRng.V30;
                     break;
                 case "10V":
-                    rng = "2";
+                    rng = DCVRng.V10;
                     break;
                 case "1V":
-                    rng = "1";
+                    rng = DCVRng.V1;
                     break;
                 case "100mV":
-                    rng = "0";
+                    rng = DCVRng.MV100;
                     break;
             }
             return rng;
@@ -542,13 +542,13 @@ namespace AI300Utilities
             switch (rng)
             {
                 case "500":
-                    rng = "0";
+                    rng = OHMRng.R500;
                     break;
                 case "5K":
-                    rng = "1";
+                    rng = OHMRng.R5K;
                     break;
                 case "50K":
-                    rng = "2";
+                    rng = OHMRng.R50K;
                     break;
             }
             return rng;
@@ -559,10 +559,10 @@ namespace AI300Utilities
             switch (rng)
             {
                 case "0-20mA":
-                    rng = "0";
+                    rng = DCARng.mA0_20;
                     break;
                 case "4-20mA":
-                    rng = "1";
+                    rng = DCARng.mA4_20;
                     break;
             }
             return rng;

@@ -32,38 +32,38 @@ namespace AI300Utilities
 
             switch (type)
             {
-                case 2:
+                case (int)CNTMainCmbMenu.CNT:
                     _setDecp = _setLimit = _setCountDirection = _setModeAble = _setScale = true;
                     break;
-                case 3:
+                case (int)CNTMainCmbMenu.RATE:
                     _setDecp = _setRate = _setScale = true;
                     break;
-                case 4:
+                case (int)CNTMainCmbMenu.TIMER:
                     _setScale = _setDecp = true;
                     break;
-                case 6:
+                case (int)CNTMainCmbMenu.ADD_CNT:
                     _modeText = "= Counter B";
                     _setDecp = _setLimit = _setCountDirection = _setModeAble = _setScale = true;
                     break;
-                case 7:
+                case (int)CNTMainCmbMenu.SUB_CNT:
                     _modeText = "= Counter B";
                     _setDecp = _setLimit = _setModeAble = _setScale = true;
                     break;
-                case 8:
+                case (int)CNTMainCmbMenu.DIR:
                     _modeText = "= Direction Signal [ OFF=Count Up, ON=Count Down ]";
                     _setDecp = _setLimit = _setModeAble = _setScale = true;
                     break;
-                case 9:
+                case (int)CNTMainCmbMenu.PST:
                     _modeText = "= Preset(Reset) Signal [ Active Rising Edge ]";
                     _setDecp = _setPreset = _setLimit = _setCountDirection = _setModeAble = _setScale = true;
                     break;
-                case 10:
+                case (int)CNTMainCmbMenu.RUN:
                     _modeText = "= Run/Hold Signal [ OFF=Hold, ON=Run ]";
                     _setDecp = _setLimit = _setCountDirection = _setModeAble = _setScale = true;
                     break;
-                case 11:
-                case 12:
-                case 13:
+                case (int)CNTMainCmbMenu.QUAD1:
+                case (int)CNTMainCmbMenu.QUAD2:
+                case (int)CNTMainCmbMenu.QUAD4:
                     _modeText = "= Counter B";
                     _setDecp = _setLimit = _setScale = true;
                     break;
@@ -74,7 +74,7 @@ namespace AI300Utilities
             // Types below 6 leave the paired even channel under its own control (aux combo, name,
             // unit and button shown); types 6 and up take over the paired channel, so its controls
             // are hidden and only the mode text label is shown.
-            if (type < 6)
+            if (type < (int)CNTMainCmbMenu.ADD_CNT)
             {
                 _auxMode = true;
             }
@@ -206,10 +206,10 @@ namespace AI300Utilities
             bool _setDecp = false;
             bool _setRate = false;
 
-            if (mType >= 6)
+            if (mType >= (int)CNTMainCmbMenu.ADD_CNT)
             {
                 _setBtn = _setDesc = false;
-                aType = 0;
+                aType = (int)CNTAuxCmbMenu.NA;
                 mode = false;
                 lblMode = true;
             }
@@ -217,18 +217,18 @@ namespace AI300Utilities
             // state and the description stays hidden.
             switch (aType)
             {
-                case 0:
+                case (int)CNTAuxCmbMenu.NA:
                     _setBtn = true;
                     break;
-                case 1:
+                case (int)CNTAuxCmbMenu.CNT:
                     _setDecp = _setLimit = _setCountDirection = _setModeAble = _setScale = true;
                     _setBtn = _setDesc = true;
                     break;
-                case 2:
+                case (int)CNTAuxCmbMenu.RATE:
                     _setDecp = _setRate = _setScale = true;
                     _setBtn = _setDesc = true;
                     break;
-                case 3:
+                case (int)CNTAuxCmbMenu.TIMER:
                     _setScale = _setDecp = true;
                     _setBtn = _setDesc = true;
                     break;

@@ -263,36 +263,36 @@ namespace AI300Utilities
             bool rawEnb = false;
             bool ioVisible = true;
 
-            if (cntMode < 1 || cntMode > 12)
-                cntMode = 0;
+            if (cntMode < (int)MainCntType.CNT || cntMode > (int)MainCntType.QUAD4)
+                cntMode = (int)MainCntType.NA;
 
             // An empty ctVal or rawVal means "keep the value already written". Only "-" replaces
             // it, so this must run after MonIOUpdate writes the counter values.
-            if (cntMode == 0)
+            if (cntMode == (int)MainCntType.NA)
             {
                 ctVal = "-";
                 rawVal = "-";
                 valEnb = false;
                 rawEnb = false;
             }
-            else if (cntMode == 1)
+            else if (cntMode == (int)MainCntType.CNT)
             {
                 valEnb = true;
                 rawEnb = true;
             }
-            else if (cntMode == 2)
+            else if (cntMode == (int)MainCntType.RATE)
             {
                 rawVal = "-";
                 valEnb = true;
                 rawEnb = false;
             }
-            else if (cntMode == 3)
+            else if (cntMode == (int)MainCntType.TIMER)
             {
                 rawVal = "-";
                 valEnb = true;
                 rawEnb = true;
             }
-            else if (cntMode >= 5 && cntMode <= 12)
+            else if (cntMode >= (int)MainCntType.ADD_CNT && cntMode <= (int)MainCntType.QUAD4)
             {
                 valEnb = true;
                 rawEnb = true;
