@@ -565,19 +565,7 @@ namespace AI300Utilities
         /// </summary>
         private void chkATCchEnAll_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox ch1, ch2, ch3, ch4, ch5, ch6, ch7, ch8, ch9;
-            ch1 = chkATCchEn1;
-            ch2 = chkATCchEn2;
-            ch3 = chkATCchEn3;
-            ch4 = chkATCchEn4;
-            ch5 = chkATCchEn5;
-            ch6 = chkATCchEn6;
-            ch7 = chkATCchEn7;
-            ch8 = chkATCchEn8;
-            ch9 = chkATCchEn9;
-
-            bool res;
-            ch9.Checked = res = ch8.Checked = ch7.Checked = ch6.Checked = ch5.Checked = ch4.Checked = ch3.Checked = ch2.Checked = ch1.Checked = chkATCchEnAll.Checked;
+            chkATCchEn9.Checked = chkATCchEn8.Checked = chkATCchEn7.Checked = chkATCchEn6.Checked = chkATCchEn5.Checked = chkATCchEn4.Checked = chkATCchEn3.Checked = chkATCchEn2.Checked = chkATCchEn1.Checked = chkATCchEnAll.Checked;
         }
 
         /// <summary>

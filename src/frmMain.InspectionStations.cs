@@ -450,11 +450,9 @@ namespace AI300Utilities
             lastStep = lssTag[0];
             lastSP = lssTag[1];
 
-            int chSel = GetCmbChannel();
-            int bitCh = 1;
             // The selected channel becomes a one-hot mask, padded to at least three uppercase hex
             // digits. Channel index 0 sends "001" and index 5 sends "020".
-            bitCh = bitCh << chSel;
+            int bitCh = 1 << GetCmbChannel();
             SendWisPTC("CLRMA" + String.Format("{0,0:X3}", bitCh), CBFInspReadAI);
         }
 

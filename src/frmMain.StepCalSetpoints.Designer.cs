@@ -10,7 +10,8 @@ namespace AI300Utilities
     public partial class frmMain : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Buttons that share one Click handler differ only by their Tag values.
+        /// Buttons that share one Click handler differ by their Tag values, or by their Text where
+        /// the Tag is empty.
         /// </summary>
         private void InitializeComponentPart7()
         {

@@ -11,7 +11,7 @@ namespace AI300Utilities
 {
     public partial class frmMain : System.Windows.Forms.Form
     {
-#region Application Events
+#region Zero-span fine tune and step calibration layout
 
         /// <summary>
         /// Each Tag holds its input number, since all nine rows share the same click handlers.
