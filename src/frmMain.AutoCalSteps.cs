@@ -676,8 +676,7 @@ namespace AI300Utilities
                            ProcResp = PFlag.Success;
                            break;
                        case "SV":
-                           ProdUIToReg();
-                           if (prodUIToRegFailed) { ProcResp = PFlag.Unsuccess; break; }
+                           if (!ProdUIToReg()) { ProcResp = PFlag.Unsuccess; break; }
                            CalUIToReg();
                            WriteRegister(Register.EnumSect.SDA_CAL_DATA, 2, new Invoke_w1Par(CBFProcEnd));
                            break;
@@ -812,8 +811,7 @@ namespace AI300Utilities
                case "6":
                    if (step[1] == "1")
                    {
-                       ProdUIToReg();
-                       if (prodUIToRegFailed) { ProcResp = PFlag.Unsuccess; break; }
+                       if (!ProdUIToReg()) { ProcResp = PFlag.Unsuccess; break; }
                        CalUIToReg();
                        WriteRegister(Register.EnumSect.SDA_CAL_DATA, 2, new Invoke_w1Par(CBFProcEnd));
                    }

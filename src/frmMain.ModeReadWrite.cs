@@ -221,8 +221,7 @@ namespace AI300Utilities
             {
                 // Calibration writes go out with no progress dialog and no completion callback, so
                 // the button gives no feedback on success.
-                ProdUIToReg();
-                if (prodUIToRegFailed) return;
+                if (!ProdUIToReg()) return;
                 CalUIToReg();
                 WriteRegister(EnumSect.SDA_CAL_DATA, 2, null);
                 return;

@@ -43,17 +43,14 @@ namespace AI300Utilities
             return strW;
         }
 
-        private bool prodUIToRegFailed;
-
         /// <summary>
         /// Copies the product fields into the register image and then recomputes the product
         /// checksum. Any exception, such as a MAC that won't parse, stops at that field, shows in
-        /// the status bar and sets prodUIToRegFailed. Fields assigned before it keep their new values, and the
-        /// checksum is not recomputed.
+        /// the status bar and returns false. Fields assigned before it keep their new values, and
+        /// the checksum is not recomputed.
         /// </summary>
-        private void ProdUIToReg()
+        private bool ProdUIToReg()
         {
-            prodUIToRegFailed = false;
             try
             {
                 ai300.reg.xProduct_Information.Model_Name = (string)FixCTGetObjectProp(txtProdModel, "Text");
@@ -70,9 +67,10 @@ namespace AI300Utilities
             }
             catch (Exception ex)
             {
-                prodUIToRegFailed = true;
                 tsslStatus.Text = ex.Message;
+                return false;
             }
+            return true;
         }
 
         /// <summary>
@@ -357,8 +355,7 @@ namespace AI300Utilities
                 {
                     // The UI is pushed into the register image first, so the exported file
                     // reflects the on-screen values. Errors in ProdUIToReg stop the export.
-                    ProdUIToReg();
-                    if (prodUIToRegFailed) return;
+                    if (!ProdUIToReg()) return;
                     LoadTableToADSReg();
                     hexdata = ai300.reg.GetValue((int)EnumSect.sec_ProductInformation, (int)EnumSect.sec_ColorCalibration);
                     // The output must match the 4096-character size that import requires, or the
