@@ -116,13 +116,18 @@ namespace AI300Utilities
                 // until its callback runs.
                 if (chkMonAutoRfh.Checked && sel == 0)
                 {
+                    // The interval is typed in seconds and converted to milliseconds, e.g. 0.5
+                    // becomes 500 ms. Non-numeric text stops here, before the button changes to
+                    // Stop or a read is sent.
+                    float ms;
+                    if (!float.TryParse(txtMonAutoRfh.Text, out ms))
+                    {
+                        MessageBox.Show("Invalid value");
+                        return;
+                    }
                     btnMonRead.Text = "Stop";
                     ReadRegister(EnumSect.SDA_LIVE_DATA, 1, new Invoke_w1Par(MonIOUpdate));
-                    // The interval is typed in seconds and converted to milliseconds, e.g. 0.5
-                    // becomes 500 ms. Non-numeric text throws here after the button text has
-                    // already changed to Stop.
-                    float ms = float.Parse(txtMonAutoRfh.Text) * 1000;
-                    StartGTimer((int)ms, new Invoke_w1Par(CBFAutoRead));
+                    StartGTimer((int)(ms * 1000), new Invoke_w1Par(CBFAutoRead));
                     // Connection controls stay disabled while auto refresh runs, so the mode and
                     // connection cannot change under the timer.
                     ShowConnUI(false);
@@ -486,12 +491,18 @@ namespace AI300Utilities
 
         private void btnZSSpan_Click(object sender, EventArgs e)
         {
+            // Text that is not a number stops here, before a command is queued for the device.
+            float val;
+            if (!float.TryParse(pnZS.Controls.Find("txtZSSpan" + ((Button)sender).Tag, true)[0].Text, out val))
+            {
+                MessageBox.Show("Invalid value");
+                return;
+            }
             switch ((string)((Button)sender).Tag)
             {
                 case "1":
                     // The command carries the raw text box text, while the local register gets the
-                    // parsed float. Non-numeric text throws on the parse after ZSTCmd has already
-                    // been queued, so the device may still receive it.
+                    // parsed float.
                     ZSTCmd = "CLTS1=" + txtZSSpan1.Text;
                     ai300.reg.xAI_Setting.AI_Config_1.Cal_Span = float.Parse(txtZSSpan1.Text);
                     break;
@@ -541,6 +552,13 @@ namespace AI300Utilities
 
         private void btnZSZero_Click(object sender, EventArgs e)
         {
+            // Text that is not a number stops here, before a command is queued for the device.
+            float val;
+            if (!float.TryParse(pnZS.Controls.Find("txtZSZero" + ((Button)sender).Tag, true)[0].Text, out val))
+            {
+                MessageBox.Show("Invalid value");
+                return;
+            }
             switch ((string)((Button)sender).Tag)
             {
                 case "1":

@@ -76,6 +76,10 @@ namespace AI300Utilities.Tests
             {
                 app.Connect();
                 Ui.Run(() => app.Get<CheckBox>("chkMonAutoRfh").Checked = true);
+                app.SetText("txtMonAutoRfh", "abc");
+                app.Click("btnMonRead");
+                Assert.Equal("Invalid value", Ui.CloseMessageBox());
+                Assert.Equal("Refresh", app.Text("btnMonRead"));
                 app.SetText("txtMonAutoRfh", "0.3");
                 app.Click("btnMonRead");
                 Assert.True(app.WaitText("btnMonRead", "Stop"));
@@ -108,15 +112,21 @@ namespace AI300Utilities.Tests
                 Ui.Run(() => app.Get<TabControl>("tabCtrlSet").SelectedTab = app.Get<TabPage>("tabCal"));
                 app.Click("btnZSOpen");
                 Assert.True(app.WaitText("btnZSOpen", "Stop"));
+                app.SetText("txtZSSpan1", "abc");
+                app.Click("btnZSSpan1");
+                Assert.Equal("Invalid value", Ui.CloseMessageBox());
                 app.SetText("txtZSSpan1", "1.5");
                 app.Click("btnZSSpan1");
                 Assert.True(m.Received("#00CLTS1=1.5"));
+                Assert.DoesNotContain("#00CLTS1=abc", m.Frames);
                 app.SetText("txtZSZero3", "2.25");
                 app.Click("btnZSZero3");
                 Assert.True(m.Received("#00CLTZ3=2.25"));
                 Assert.True(app.WaitText("txtZSFVal3", "2.25"), app.Text("txtZSFVal3"));
                 Assert.Equal("0", app.Text("txtZSADC3"));
                 Assert.True(Ui.Wait(() => m.Frames.Count(x => x == "#00$R03") >= 3));
+                // Stop, then Start again while the worker is still winding down.
+                app.Click("btnZSOpen");
                 app.Click("btnZSOpen");
                 Assert.True(app.WaitText("btnZSOpen", "Start"));
                 System.Threading.Thread.Sleep(1000);
